@@ -1,0 +1,30 @@
+using System;
+using System.Windows.Forms;
+
+using System.Net.Sockets;
+
+
+using nsConfig;
+
+using nsUsrFunction;
+
+using nsSocketClient;
+
+using PririRix;
+
+namespace MES_JALTETOR_A030
+{
+    static class Program
+    {
+        /// <summary>
+        /// 해당 응용 프로그램의 주 진입점입니다.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new MES_JALTETOR_A030());
+        }
+    }
+}
