@@ -1,5 +1,3 @@
-using WinUtil.nsWinUtil;
-using WinUtil.nsTimer;
 
 namespace PririRix.nsWorkCode {
     /// <summary>
