@@ -10,6 +10,9 @@ using nsConfig;
 using nsFuncUtil;
 using nsSocketClient;
 
+// The tests share Global.workinfo and WinForms state: run them one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Tests
 {
     public class PririRixTests

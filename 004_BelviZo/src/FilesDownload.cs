@@ -4,7 +4,7 @@ using System.Text;
 using System.Windows.Forms;
 
 using nsSocketClient;
-using nsClientConfig;
+using nsConfig;
 using nsMyUtil;
 
 namespace BelviZo
@@ -354,7 +354,7 @@ namespace BelviZo
         //Version Update
         private void VersionUpdate(string strConfigFile, string strFileName, string strVersion, string strID)
         {
-            ClientConfig cf = new ClientConfig();
+            Config cf = new Config();
             cf.strConfigFile = strConfigFile;
             cf.ConfigFileRead();
             cf.ConfigWriteData("Common Files", strFileName, strVersion); //Flag:Y,version,날짜    
