@@ -12,7 +12,7 @@ namespace Tests
     // DataBase.GetDataSql (연결 문자열 없음) -> CM99 -> stubs/MesServer (이 프로세스 안에서 빈 루프백 포트로 시작)
     public class StubServerTests
     {
-        static readonly string szPort = StartServer();
+        internal static readonly string szPort = StartServer();
 
         static string StartServer()
         {
