@@ -37,7 +37,7 @@ namespace BranoVia
             this.Panel1.ColumnCount = 2;
             this.Panel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.Panel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 36F));
-            this.Panel1.Controls.Add(this.button1, 0, 0);
+            this.Panel1.Controls.Add(this.button1, 1, 0);
             this.Panel1.Controls.Add(this.tTextBox1, 0, 0);
             this.Panel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Panel1.Location = new System.Drawing.Point(0, 0);
