@@ -104,7 +104,8 @@ namespace BelviZo
             {
                 MessageBox.Show(error_message, "파일수신 오류 발생");
             }
-            Application.Exit();         
+            Application.Exit();
+            System.Environment.Exit(0);
         }
 
         //Set Socket FileDownload
@@ -295,7 +296,7 @@ namespace BelviZo
                             ThisClose(false, lblStatus.Text + "서버오류");
                         else
                         {
-                            lblStatus.Text = sc.szRecvData.Substring(2, sc.szRecvData.Length - 2).Trim();
+                            lblStatus.Text = sc.szRecvData.Substring(6, sc.szRecvData.Length - 6).Trim();
                             sc.SocketClose();
                             ThisClose(false, lblStatus.Text + "서버오류");
                         }
