@@ -17,8 +17,7 @@ namespace BranoVia
         public TCalendar()
         {            
             InitializeComponent();            
-            // The time of day is dropped here, so the cells, which are stepped from a midnight
-            // date, can compare equal to g_Day.
+            // The time of day is dropped here, so the grid is stepped from a midnight date.
             g_Day = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
 
             ShowCalendar();
@@ -168,10 +167,8 @@ namespace BranoVia
                             labDay1.ForeColor = Color.Salmon;
                         else
                             labDay1.ForeColor = Color.Red;
-                        if (t_tempDateTime == g_Day)
+                        if (t_tempDateTime == SelectDate)
                             labDay1.BackColor = Color.GreenYellow;
-                        else
-                            labDay1.BackColor = Color.White;
                         break;
 
                     case 2:
@@ -187,10 +184,8 @@ namespace BranoVia
                             labDay2.ForeColor = Color.Gray;
                         else
                             labDay2.ForeColor = Color.Black;
-                        if (t_tempDateTime == g_Day)
+                        if (t_tempDateTime == SelectDate)
                             labDay2.BackColor = Color.GreenYellow;
-                        else
-                            labDay2.BackColor = Color.White;
                         break;
 
                     case 3:
@@ -204,10 +199,8 @@ namespace BranoVia
                             labDay3.ForeColor = Color.Gray;
                         else
                             labDay3.ForeColor = Color.Black;
-                        if (t_tempDateTime == g_Day)
+                        if (t_tempDateTime == SelectDate)
                             labDay3.BackColor = Color.GreenYellow;
-                        else
-                            labDay3.BackColor = Color.White;
                         break;
 
                     case 4:
@@ -221,10 +214,8 @@ namespace BranoVia
                             labDay4.ForeColor = Color.Gray;
                         else
                             labDay4.ForeColor = Color.Black;
-                        if (t_tempDateTime == g_Day)
+                        if (t_tempDateTime == SelectDate)
                             labDay4.BackColor = Color.GreenYellow;
-                        else
-                            labDay4.BackColor = Color.White;
                         break;
 
                     case 5:
@@ -238,10 +229,8 @@ namespace BranoVia
                             labDay5.ForeColor = Color.Gray;
                         else
                             labDay5.ForeColor = Color.Black;
-                        if (t_tempDateTime == g_Day)
+                        if (t_tempDateTime == SelectDate)
                             labDay5.BackColor = Color.GreenYellow;
-                        else
-                            labDay5.BackColor = Color.White;
                         break;
 
                     case 6:
@@ -255,10 +244,8 @@ namespace BranoVia
                             labDay6.ForeColor = Color.Gray;
                         else
                             labDay6.ForeColor = Color.Black;
-                        if (t_tempDateTime == g_Day)
+                        if (t_tempDateTime == SelectDate)
                             labDay6.BackColor = Color.GreenYellow;
-                        else
-                            labDay6.BackColor = Color.White;
                         break;
 
                     // Cell 7 can never be a leading day, because the offset is at most 6. Its
@@ -270,10 +257,8 @@ namespace BranoVia
                             labDay7.BackColor = Color.OrangeRed;
                         else
                             labDay7.BackColor = Color.White;
-                        if (t_tempDateTime == g_Day)
+                        if (t_tempDateTime == SelectDate)
                             labDay7.BackColor = Color.GreenYellow;
-                        else
-                            labDay7.BackColor = Color.White;
                         break;
 
                     // Cells 8 to 28 always fall inside the month: index 8 is past the largest
@@ -286,10 +271,8 @@ namespace BranoVia
                             labDay8.BackColor = Color.OrangeRed;
                         else
                             labDay8.BackColor = Color.White;
-                        if (t_tempDateTime == g_Day)
+                        if (t_tempDateTime == SelectDate)
                             labDay8.BackColor = Color.GreenYellow;
-                        else
-                            labDay8.BackColor = Color.White;
                         break;
 
                     case 9:
@@ -299,10 +282,8 @@ namespace BranoVia
                             labDay9.BackColor = Color.OrangeRed;
                         else
                             labDay9.BackColor = Color.White;
-                        if (t_tempDateTime == g_Day)
+                        if (t_tempDateTime == SelectDate)
                             labDay9.BackColor = Color.GreenYellow;
-                        else
-                            labDay9.BackColor = Color.White;
                         break;
 
                     case 10:
@@ -312,10 +293,8 @@ namespace BranoVia
                             labDay10.BackColor = Color.OrangeRed;
                         else
                             labDay10.BackColor = Color.White;
-                        if (t_tempDateTime == g_Day)
+                        if (t_tempDateTime == SelectDate)
                             labDay10.BackColor = Color.GreenYellow;
-                        else
-                            labDay10.BackColor = Color.White;
                         break;
 
                     case 11:
@@ -325,10 +304,8 @@ namespace BranoVia
                             labDay11.BackColor = Color.OrangeRed;
                         else
                             labDay11.BackColor = Color.White;
-                        if (t_tempDateTime == g_Day)
+                        if (t_tempDateTime == SelectDate)
                             labDay11.BackColor = Color.GreenYellow;
-                        else
-                            labDay11.BackColor = Color.White;
                         break;
 
                     case 12:
@@ -338,10 +315,8 @@ namespace BranoVia
                             labDay12.BackColor = Color.OrangeRed;
                         else
                             labDay12.BackColor = Color.White;
-                        if (t_tempDateTime == g_Day)
+                        if (t_tempDateTime == SelectDate)
                             labDay12.BackColor = Color.GreenYellow;
-                        else
-                            labDay12.BackColor = Color.White;
                         break;
 
                     case 13:
@@ -351,10 +326,8 @@ namespace BranoVia
                             labDay13.BackColor = Color.OrangeRed;
                         else
                             labDay13.BackColor = Color.White;
-                        if (t_tempDateTime == g_Day)
+                        if (t_tempDateTime == SelectDate)
                             labDay13.BackColor = Color.GreenYellow;
-                        else
-                            labDay13.BackColor = Color.White;
                         break;
 
                     case 14:
@@ -364,10 +337,8 @@ namespace BranoVia
                             labDay14.BackColor = Color.OrangeRed;
                         else
                             labDay14.BackColor = Color.White;
-                        if (t_tempDateTime == g_Day)
+                        if (t_tempDateTime == SelectDate)
                             labDay14.BackColor = Color.GreenYellow;
-                        else
-                            labDay14.BackColor = Color.White;
                         break;
 
                     case 15:
@@ -377,10 +348,8 @@ namespace BranoVia
                             labDay15.BackColor = Color.OrangeRed;
                         else
                             labDay15.BackColor = Color.White;
-                        if (t_tempDateTime == g_Day)
+                        if (t_tempDateTime == SelectDate)
                             labDay15.BackColor = Color.GreenYellow;
-                        else
-                            labDay15.BackColor = Color.White;
                         break;
 
                     case 16:
@@ -390,10 +359,8 @@ namespace BranoVia
                             labDay16.BackColor = Color.OrangeRed;
                         else
                             labDay16.BackColor = Color.White;
-                        if (t_tempDateTime == g_Day)
+                        if (t_tempDateTime == SelectDate)
                             labDay16.BackColor = Color.GreenYellow;
-                        else
-                            labDay16.BackColor = Color.White;
                         break;
 
                     case 17:
@@ -403,10 +370,8 @@ namespace BranoVia
                             labDay17.BackColor = Color.OrangeRed;
                         else
                             labDay17.BackColor = Color.White;
-                        if (t_tempDateTime == g_Day)
+                        if (t_tempDateTime == SelectDate)
                             labDay17.BackColor = Color.GreenYellow;
-                        else
-                            labDay17.BackColor = Color.White;
                         break;
 
                     case 18:
@@ -416,10 +381,8 @@ namespace BranoVia
                             labDay18.BackColor = Color.OrangeRed;
                         else
                             labDay18.BackColor = Color.White;
-                        if (t_tempDateTime == g_Day)
+                        if (t_tempDateTime == SelectDate)
                             labDay18.BackColor = Color.GreenYellow;
-                        else
-                            labDay18.BackColor = Color.White;
                         break;
 
                     case 19:
@@ -429,10 +392,8 @@ namespace BranoVia
                             labDay19.BackColor = Color.OrangeRed;
                         else
                             labDay19.BackColor = Color.White;
-                        if (t_tempDateTime == g_Day)
+                        if (t_tempDateTime == SelectDate)
                             labDay19.BackColor = Color.GreenYellow;
-                        else
-                            labDay19.BackColor = Color.White;
                         break;
 
                     case 20:
@@ -442,10 +403,8 @@ namespace BranoVia
                             labDay20.BackColor = Color.OrangeRed;
                         else
                             labDay20.BackColor = Color.White;
-                        if (t_tempDateTime == g_Day)
+                        if (t_tempDateTime == SelectDate)
                             labDay20.BackColor = Color.GreenYellow;
-                        else
-                            labDay20.BackColor = Color.White;
                         break;
 
                     case 21:
@@ -455,10 +414,8 @@ namespace BranoVia
                             labDay21.BackColor = Color.OrangeRed;
                         else
                             labDay21.BackColor = Color.White;
-                        if (t_tempDateTime == g_Day)
+                        if (t_tempDateTime == SelectDate)
                             labDay21.BackColor = Color.GreenYellow;
-                        else
-                            labDay21.BackColor = Color.White;
                         break;
 
                     case 22:
@@ -468,10 +425,8 @@ namespace BranoVia
                             labDay22.BackColor = Color.OrangeRed;
                         else
                             labDay22.BackColor = Color.White;
-                        if (t_tempDateTime == g_Day)
+                        if (t_tempDateTime == SelectDate)
                             labDay22.BackColor = Color.GreenYellow;
-                        else
-                            labDay22.BackColor = Color.White;
                         break;
 
                     case 23:
@@ -481,10 +436,8 @@ namespace BranoVia
                             labDay23.BackColor = Color.OrangeRed;
                         else
                             labDay23.BackColor = Color.White;
-                        if (t_tempDateTime == g_Day)
+                        if (t_tempDateTime == SelectDate)
                             labDay23.BackColor = Color.GreenYellow;
-                        else
-                            labDay23.BackColor = Color.White;
                         break;
 
                     case 24:
@@ -494,10 +447,8 @@ namespace BranoVia
                             labDay24.BackColor = Color.OrangeRed;
                         else
                             labDay24.BackColor = Color.White;
-                        if (t_tempDateTime == g_Day)
+                        if (t_tempDateTime == SelectDate)
                             labDay24.BackColor = Color.GreenYellow;
-                        else
-                            labDay24.BackColor = Color.White;
                         break;
 
                     case 25:
@@ -507,10 +458,8 @@ namespace BranoVia
                             labDay25.BackColor = Color.OrangeRed;
                         else
                             labDay25.BackColor = Color.White;
-                        if (t_tempDateTime == g_Day)
+                        if (t_tempDateTime == SelectDate)
                             labDay25.BackColor = Color.GreenYellow;
-                        else
-                            labDay25.BackColor = Color.White;
                         break;
 
                     case 26:
@@ -520,10 +469,8 @@ namespace BranoVia
                             labDay26.BackColor = Color.OrangeRed;
                         else
                             labDay26.BackColor = Color.White;
-                        if (t_tempDateTime == g_Day)
+                        if (t_tempDateTime == SelectDate)
                             labDay26.BackColor = Color.GreenYellow;
-                        else
-                            labDay26.BackColor = Color.White;
                         break;
 
                     case 27:
@@ -533,10 +480,8 @@ namespace BranoVia
                             labDay27.BackColor = Color.OrangeRed;
                         else
                             labDay27.BackColor = Color.White;
-                        if (t_tempDateTime == g_Day)
+                        if (t_tempDateTime == SelectDate)
                             labDay27.BackColor = Color.GreenYellow;
-                        else
-                            labDay27.BackColor = Color.White;
                         break;
 
                     case 28:
@@ -546,10 +491,8 @@ namespace BranoVia
                             labDay28.BackColor = Color.OrangeRed;
                         else
                             labDay28.BackColor = Color.White;
-                        if (t_tempDateTime == g_Day)
+                        if (t_tempDateTime == SelectDate)
                             labDay28.BackColor = Color.GreenYellow;
-                        else
-                            labDay28.BackColor = Color.White;
                         break;
 
                     case 29:
@@ -566,10 +509,8 @@ namespace BranoVia
                             labDay29.ForeColor = Color.Salmon;
                         else
                             labDay29.ForeColor = Color.Red;
-                        if (t_tempDateTime == g_Day)
+                        if (t_tempDateTime == SelectDate)
                             labDay29.BackColor = Color.GreenYellow;
-                        else
-                            labDay29.BackColor = Color.White;
                         break;
 
                     case 30:
@@ -583,10 +524,8 @@ namespace BranoVia
                             labDay30.ForeColor = Color.Gray;
                         else
                             labDay30.ForeColor = Color.Black;
-                        if (t_tempDateTime == g_Day)
+                        if (t_tempDateTime == SelectDate)
                             labDay30.BackColor = Color.GreenYellow;
-                        else
-                            labDay30.BackColor = Color.White;
                         break;
 
                     case 31:
@@ -600,10 +539,8 @@ namespace BranoVia
                             labDay31.ForeColor = Color.Gray;
                         else
                             labDay31.ForeColor = Color.Black;
-                        if (t_tempDateTime == g_Day)
+                        if (t_tempDateTime == SelectDate)
                             labDay31.BackColor = Color.GreenYellow;
-                        else
-                            labDay31.BackColor = Color.White;
                         break;
 
                     case 32:
@@ -617,10 +554,8 @@ namespace BranoVia
                             labDay32.ForeColor = Color.Gray;
                         else
                             labDay32.ForeColor = Color.Black;
-                        if (t_tempDateTime == g_Day)
+                        if (t_tempDateTime == SelectDate)
                             labDay32.BackColor = Color.GreenYellow;
-                        else
-                            labDay32.BackColor = Color.White;
                         break;
 
                     case 33:
@@ -634,10 +569,8 @@ namespace BranoVia
                             labDay33.ForeColor = Color.Gray;
                         else
                             labDay33.ForeColor = Color.Black;
-                        if (t_tempDateTime == g_Day)
+                        if (t_tempDateTime == SelectDate)
                             labDay33.BackColor = Color.GreenYellow;
-                        else
-                            labDay33.BackColor = Color.White;
                         break;
 
                     case 34:
@@ -651,10 +584,8 @@ namespace BranoVia
                             labDay34.ForeColor = Color.Gray;
                         else
                             labDay34.ForeColor = Color.Black;
-                        if (t_tempDateTime == g_Day)
+                        if (t_tempDateTime == SelectDate)
                             labDay34.BackColor = Color.GreenYellow;
-                        else
-                            labDay34.BackColor = Color.White;
                         break;
 
                     case 35:
@@ -670,10 +601,8 @@ namespace BranoVia
                             labDay35.ForeColor = Color.CornflowerBlue;
                         else
                             labDay35.ForeColor = Color.Blue;
-                        if (t_tempDateTime == g_Day)
+                        if (t_tempDateTime == SelectDate)
                             labDay35.BackColor = Color.GreenYellow;
-                        else
-                            labDay35.BackColor = Color.White;
                         break;
 
                     case 36:
@@ -687,10 +616,8 @@ namespace BranoVia
                             labDay36.ForeColor = Color.Salmon;
                         else
                             labDay36.ForeColor = Color.Red;
-                        if (t_tempDateTime == g_Day)
+                        if (t_tempDateTime == SelectDate)
                             labDay36.BackColor = Color.GreenYellow;
-                        else
-                            labDay36.BackColor = Color.White;
                         break;
 
                     case 37:
@@ -704,10 +631,8 @@ namespace BranoVia
                             labDay37.ForeColor = Color.Gray;
                         else
                             labDay37.ForeColor = Color.Black;
-                        if (t_tempDateTime == g_Day)
+                        if (t_tempDateTime == SelectDate)
                             labDay37.BackColor = Color.GreenYellow;
-                        else
-                            labDay37.BackColor = Color.White;
                         break;
 
                     case 38:
@@ -721,10 +646,8 @@ namespace BranoVia
                             labDay38.ForeColor = Color.Gray;
                         else
                             labDay38.ForeColor = Color.Black;
-                        if (t_tempDateTime == g_Day)
+                        if (t_tempDateTime == SelectDate)
                             labDay38.BackColor = Color.GreenYellow;
-                        else
-                            labDay38.BackColor = Color.White;
                         break;
 
                     case 39:
@@ -738,10 +661,8 @@ namespace BranoVia
                             labDay39.ForeColor = Color.Gray;
                         else
                             labDay39.ForeColor = Color.Black;
-                        if (t_tempDateTime == g_Day)
+                        if (t_tempDateTime == SelectDate)
                             labDay39.BackColor = Color.GreenYellow;
-                        else
-                            labDay39.BackColor = Color.White;
                         break;
 
                     case 40:
@@ -755,10 +676,8 @@ namespace BranoVia
                             labDay40.ForeColor = Color.Gray;
                         else
                             labDay40.ForeColor = Color.Black;
-                        if (t_tempDateTime == g_Day)
+                        if (t_tempDateTime == SelectDate)
                             labDay40.BackColor = Color.GreenYellow;
-                        else
-                            labDay40.BackColor = Color.White;
                         break;
 
                     case 41:
@@ -772,10 +691,8 @@ namespace BranoVia
                             labDay41.ForeColor = Color.Gray;
                         else
                             labDay41.ForeColor = Color.Black;
-                        if (t_tempDateTime == g_Day)
+                        if (t_tempDateTime == SelectDate)
                             labDay41.BackColor = Color.GreenYellow;
-                        else
-                            labDay41.BackColor = Color.White;
                         break;
 
                     case 42:
@@ -789,10 +706,8 @@ namespace BranoVia
                             labDay42.ForeColor = Color.CornflowerBlue;
                         else
                             labDay42.ForeColor = Color.Blue;
-                        if (t_tempDateTime == g_Day)
+                        if (t_tempDateTime == SelectDate)
                             labDay42.BackColor = Color.GreenYellow;
-                        else
-                            labDay42.BackColor = Color.White;
                         break;
                 }
 
@@ -846,9 +761,9 @@ namespace BranoVia
         }
 
         /// <summary>
-        /// All 42 day labels share this handler. The handler does not move the view or redraw, so
-        /// clicking a dimmed neighbour-month day stores that date while the grid stays on the
-        /// current month.
+        /// All 42 day labels share this handler. It redraws to mark the picked cell but does not
+        /// move the view, so clicking a dimmed neighbour-month day stores that date while the grid
+        /// stays on the current month.
         /// </summary>
         private void labDay_Click(object sender, EventArgs e)
         {
@@ -856,6 +771,7 @@ namespace BranoVia
             // handler in the designer.
             Label t_Lab = (Label)sender;
             SelectDate = (DateTime)t_Lab.Tag;
+            ShowCalendar();
 
             // The handler list is tested for null because the event may have no subscribers. The
             // original click EventArgs is passed through, and hosts read the date from Value.

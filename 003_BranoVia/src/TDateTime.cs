@@ -406,9 +406,9 @@ namespace BranoVia
 
         {
 
-            get { return label1.BackColor; }
+            get { return tableLayoutPanel1.BackColor; }
 
-            set { label1.BackColor = value; }
+            set { tableLayoutPanel1.BackColor = value; }
 
         }
 

@@ -731,16 +731,16 @@ namespace BranoVia
             // tableLayoutPanel2
             // 
             this.tableLayoutPanel2.ColumnStyles[0].Width = 8.833921F;
-            this.tableLayoutPanel2.ColumnStyles[0].Width = 8.833921F;
-            this.tableLayoutPanel2.ColumnStyles[0].Width = 8.833921F;
-            this.tableLayoutPanel2.ColumnStyles[0].Width = 8.833921F;
-            this.tableLayoutPanel2.ColumnStyles[0].Width = 8.833921F;
-            this.tableLayoutPanel2.ColumnStyles[0].Width = 8.833921F;
-            this.tableLayoutPanel2.ColumnStyles[0].Width = 8.833921F;
-            this.tableLayoutPanel2.ColumnStyles[0].Width = 8.833921F;
-            this.tableLayoutPanel2.ColumnStyles[0].Width = 8.833921F;
-            this.tableLayoutPanel2.ColumnStyles[0].Width = 8.833921F;
-            this.tableLayoutPanel2.ColumnStyles[0].Width = 11.66078F;
+            this.tableLayoutPanel2.ColumnStyles[1].Width = 8.833921F;
+            this.tableLayoutPanel2.ColumnStyles[2].Width = 8.833921F;
+            this.tableLayoutPanel2.ColumnStyles[3].Width = 8.833921F;
+            this.tableLayoutPanel2.ColumnStyles[4].Width = 8.833921F;
+            this.tableLayoutPanel2.ColumnStyles[5].Width = 8.833921F;
+            this.tableLayoutPanel2.ColumnStyles[6].Width = 8.833921F;
+            this.tableLayoutPanel2.ColumnStyles[7].Width = 8.833921F;
+            this.tableLayoutPanel2.ColumnStyles[8].Width = 8.833921F;
+            this.tableLayoutPanel2.ColumnStyles[9].Width = 8.833921F;
+            this.tableLayoutPanel2.ColumnStyles[10].Width = 11.66078F;
             // In Controls.Add, the two numbers are the column and then the row. Each panel has one
             // row, so the row is always 0.
             this.tableLayoutPanel2.Controls.Add(this.KeyBack, 10, 0);
@@ -758,17 +758,17 @@ namespace BranoVia
             // tableLayoutPanel3
             // 
             this.tableLayoutPanel3.ColumnStyles[0].Width = 1.500015F;
-            this.tableLayoutPanel3.ColumnStyles[0].Width = 9.00099F;
-            this.tableLayoutPanel3.ColumnStyles[0].Width = 9.00099F;
-            this.tableLayoutPanel3.ColumnStyles[0].Width = 9.00099F;
-            this.tableLayoutPanel3.ColumnStyles[0].Width = 9.00099F;
-            this.tableLayoutPanel3.ColumnStyles[0].Width = 9.00099F;
-            this.tableLayoutPanel3.ColumnStyles[0].Width = 9.00099F;
-            this.tableLayoutPanel3.ColumnStyles[0].Width = 9.00099F;
-            this.tableLayoutPanel3.ColumnStyles[0].Width = 9.00099F;
-            this.tableLayoutPanel3.ColumnStyles[0].Width = 9.00099F;
-            this.tableLayoutPanel3.ColumnStyles[0].Width = 9.00099F;
-            this.tableLayoutPanel3.ColumnStyles[0].Width = 8.490086F;
+            this.tableLayoutPanel3.ColumnStyles[1].Width = 9.00099F;
+            this.tableLayoutPanel3.ColumnStyles[2].Width = 9.00099F;
+            this.tableLayoutPanel3.ColumnStyles[3].Width = 9.00099F;
+            this.tableLayoutPanel3.ColumnStyles[4].Width = 9.00099F;
+            this.tableLayoutPanel3.ColumnStyles[5].Width = 9.00099F;
+            this.tableLayoutPanel3.ColumnStyles[6].Width = 9.00099F;
+            this.tableLayoutPanel3.ColumnStyles[7].Width = 9.00099F;
+            this.tableLayoutPanel3.ColumnStyles[8].Width = 9.00099F;
+            this.tableLayoutPanel3.ColumnStyles[9].Width = 9.00099F;
+            this.tableLayoutPanel3.ColumnStyles[10].Width = 9.00099F;
+            this.tableLayoutPanel3.ColumnStyles[11].Width = 8.490086F;
             this.tableLayoutPanel3.Controls.Add(this.KeyDelete, 11, 0);
             this.tableLayoutPanel3.Controls.Add(this.KeyP, 10, 0);
             this.tableLayoutPanel3.Controls.Add(this.KeyO, 9, 0);
@@ -784,16 +784,16 @@ namespace BranoVia
             // tableLayoutPanel4
             // 
             this.tableLayoutPanel4.ColumnStyles[0].Width = 2.989319F;
-            this.tableLayoutPanel4.ColumnStyles[0].Width = 8.8968F;
-            this.tableLayoutPanel4.ColumnStyles[0].Width = 8.8968F;
-            this.tableLayoutPanel4.ColumnStyles[0].Width = 8.8968F;
-            this.tableLayoutPanel4.ColumnStyles[0].Width = 8.8968F;
-            this.tableLayoutPanel4.ColumnStyles[0].Width = 8.8968F;
-            this.tableLayoutPanel4.ColumnStyles[0].Width = 8.8968F;
-            this.tableLayoutPanel4.ColumnStyles[0].Width = 8.8968F;
-            this.tableLayoutPanel4.ColumnStyles[0].Width = 8.8968F;
-            this.tableLayoutPanel4.ColumnStyles[0].Width = 8.8968F;
-            this.tableLayoutPanel4.ColumnStyles[0].Width = 16.93948F;
+            this.tableLayoutPanel4.ColumnStyles[1].Width = 8.8968F;
+            this.tableLayoutPanel4.ColumnStyles[2].Width = 8.8968F;
+            this.tableLayoutPanel4.ColumnStyles[3].Width = 8.8968F;
+            this.tableLayoutPanel4.ColumnStyles[4].Width = 8.8968F;
+            this.tableLayoutPanel4.ColumnStyles[5].Width = 8.8968F;
+            this.tableLayoutPanel4.ColumnStyles[6].Width = 8.8968F;
+            this.tableLayoutPanel4.ColumnStyles[7].Width = 8.8968F;
+            this.tableLayoutPanel4.ColumnStyles[8].Width = 8.8968F;
+            this.tableLayoutPanel4.ColumnStyles[9].Width = 8.8968F;
+            this.tableLayoutPanel4.ColumnStyles[10].Width = 16.93948F;
             this.tableLayoutPanel4.Controls.Add(this.KeyL, 9, 0);
             this.tableLayoutPanel4.Controls.Add(this.KeyK, 8, 0);
             this.tableLayoutPanel4.Controls.Add(this.KeyJ, 7, 0);
@@ -808,17 +808,17 @@ namespace BranoVia
             // tableLayoutPanel5
             // 
             this.tableLayoutPanel5.ColumnStyles[0].Width = 4.545455F;
-            this.tableLayoutPanel5.ColumnStyles[0].Width = 9.090909F;
-            this.tableLayoutPanel5.ColumnStyles[0].Width = 9.090909F;
-            this.tableLayoutPanel5.ColumnStyles[0].Width = 9.090909F;
-            this.tableLayoutPanel5.ColumnStyles[0].Width = 9.090909F;
-            this.tableLayoutPanel5.ColumnStyles[0].Width = 9.090909F;
-            this.tableLayoutPanel5.ColumnStyles[0].Width = 9.090909F;
-            this.tableLayoutPanel5.ColumnStyles[0].Width = 9.090909F;
-            this.tableLayoutPanel5.ColumnStyles[0].Width = 9.090909F;
-            this.tableLayoutPanel5.ColumnStyles[0].Width = 9.090909F;
-            this.tableLayoutPanel5.ColumnStyles[0].Width = 9.090909F;
-            this.tableLayoutPanel5.ColumnStyles[0].Width = 4.545455F;
+            this.tableLayoutPanel5.ColumnStyles[1].Width = 9.090909F;
+            this.tableLayoutPanel5.ColumnStyles[2].Width = 9.090909F;
+            this.tableLayoutPanel5.ColumnStyles[3].Width = 9.090909F;
+            this.tableLayoutPanel5.ColumnStyles[4].Width = 9.090909F;
+            this.tableLayoutPanel5.ColumnStyles[5].Width = 9.090909F;
+            this.tableLayoutPanel5.ColumnStyles[6].Width = 9.090909F;
+            this.tableLayoutPanel5.ColumnStyles[7].Width = 9.090909F;
+            this.tableLayoutPanel5.ColumnStyles[8].Width = 9.090909F;
+            this.tableLayoutPanel5.ColumnStyles[9].Width = 9.090909F;
+            this.tableLayoutPanel5.ColumnStyles[10].Width = 9.090909F;
+            this.tableLayoutPanel5.ColumnStyles[11].Width = 4.545455F;
             this.tableLayoutPanel5.Controls.Add(this.KeyDot, 9, 0);
             this.tableLayoutPanel5.Controls.Add(this.KeySlash, 10, 0);
             this.tableLayoutPanel5.Controls.Add(this.KeyComma, 8, 0);
@@ -853,14 +853,14 @@ namespace BranoVia
             this.tableLayoutPanel6.Controls.Add(this.KeyUnderbar, 7, 0);
             this.tableLayoutPanel6.Controls.Add(this.KeyEqual, 8, 0);
 
-            // ResumeLayout(false) lifts the suspension without forcing an immediate layout pass.
-            // The new cells take effect at the next layout.
-            this.tableLayoutPanel1.ResumeLayout(false);
-            this.tableLayoutPanel6.ResumeLayout(false);
-            this.tableLayoutPanel5.ResumeLayout(false);
-            this.tableLayoutPanel4.ResumeLayout(false);
-            this.tableLayoutPanel3.ResumeLayout(false);
-            this.tableLayoutPanel2.ResumeLayout(false);
+            // Each panel is resumed with a layout pass, so the new cells show at once. The control
+            // itself is resumed without one.
+            this.tableLayoutPanel1.ResumeLayout(true);
+            this.tableLayoutPanel6.ResumeLayout(true);
+            this.tableLayoutPanel5.ResumeLayout(true);
+            this.tableLayoutPanel4.ResumeLayout(true);
+            this.tableLayoutPanel3.ResumeLayout(true);
+            this.tableLayoutPanel2.ResumeLayout(true);
             this.ResumeLayout(false);
 
         }
@@ -945,6 +945,7 @@ namespace BranoVia
             // tableLayoutPanel2
             // 
             this.tableLayoutPanel2.ColumnCount = 12;
+            this.tableLayoutPanel2.ColumnStyles.Clear();
             // Eleven columns at about 9.09% fill the row, and the twelfth column at 0% takes no
             // width.
             this.tableLayoutPanel2.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 9.09091F));
@@ -976,6 +977,7 @@ namespace BranoVia
             this.tableLayoutPanel2.Margin = new System.Windows.Forms.Padding(3, 3, 3, 1);
             this.tableLayoutPanel2.Name = "tableLayoutPanel2";
             this.tableLayoutPanel2.RowCount = 1;
+            this.tableLayoutPanel2.RowStyles.Clear();
             this.tableLayoutPanel2.RowStyles.Add(new RowStyle(SizeType.Percent, 100F));
             this.tableLayoutPanel2.Size = new System.Drawing.Size(994, 106);
             this.tableLayoutPanel2.TabIndex = 0;
@@ -983,6 +985,7 @@ namespace BranoVia
             // tableLayoutPanel3
             // 
             this.tableLayoutPanel3.ColumnCount = 12;
+            this.tableLayoutPanel3.ColumnStyles.Clear();
             this.tableLayoutPanel3.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 9.09091F));
             this.tableLayoutPanel3.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 9.09091F));
             this.tableLayoutPanel3.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 9.09091F));
@@ -1011,6 +1014,7 @@ namespace BranoVia
             this.tableLayoutPanel3.Margin = new Padding(3, 1, 3, 1);
             this.tableLayoutPanel3.Name = "tableLayoutPanel3";
             this.tableLayoutPanel3.RowCount = 1;
+            this.tableLayoutPanel3.RowStyles.Clear();
             this.tableLayoutPanel3.RowStyles.Add(new RowStyle(SizeType.Percent, 100F));
             this.tableLayoutPanel3.Size = new System.Drawing.Size(994, 108);
             this.tableLayoutPanel3.TabIndex = 1;
@@ -1018,6 +1022,7 @@ namespace BranoVia
             // tableLayoutPanel4
             // 
             this.tableLayoutPanel4.ColumnCount = 12;
+            this.tableLayoutPanel4.ColumnStyles.Clear();
             this.tableLayoutPanel4.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 9.09091F));
             this.tableLayoutPanel4.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 9.09091F));
             this.tableLayoutPanel4.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 9.09091F));
@@ -1046,6 +1051,7 @@ namespace BranoVia
             this.tableLayoutPanel4.Margin = new Padding(3, 1, 3, 1);
             this.tableLayoutPanel4.Name = "tableLayoutPanel4";
             this.tableLayoutPanel4.RowCount = 1;
+            this.tableLayoutPanel4.RowStyles.Clear();
             this.tableLayoutPanel4.RowStyles.Add(new RowStyle(SizeType.Percent, 100F));
             this.tableLayoutPanel4.Size = new System.Drawing.Size(994, 108);
             this.tableLayoutPanel4.TabIndex = 2;
@@ -1053,6 +1059,7 @@ namespace BranoVia
             // tableLayoutPanel5
             // 
             this.tableLayoutPanel5.ColumnCount = 12;
+            this.tableLayoutPanel5.ColumnStyles.Clear();
             this.tableLayoutPanel5.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 9.09091F));
             this.tableLayoutPanel5.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 9.09091F));
             this.tableLayoutPanel5.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 9.09091F));
@@ -1080,6 +1087,7 @@ namespace BranoVia
             this.tableLayoutPanel5.Margin = new Padding(3, 1, 3, 1);
             this.tableLayoutPanel5.Name = "tableLayoutPanel5";
             this.tableLayoutPanel5.RowCount = 1;
+            this.tableLayoutPanel5.RowStyles.Clear();
             this.tableLayoutPanel5.RowStyles.Add(new RowStyle(SizeType.Percent, 100F));
             this.tableLayoutPanel5.Size = new System.Drawing.Size(994, 108);
             this.tableLayoutPanel5.TabIndex = 3;
@@ -1087,6 +1095,7 @@ namespace BranoVia
             // tableLayoutPanel6
             // 
             this.tableLayoutPanel6.ColumnCount = 12;
+            this.tableLayoutPanel6.ColumnStyles.Clear();
             this.tableLayoutPanel6.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 9.09091F));
             this.tableLayoutPanel6.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 9.09091F));
             this.tableLayoutPanel6.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 9.09091F));
@@ -1113,6 +1122,7 @@ namespace BranoVia
             this.tableLayoutPanel6.Margin = new Padding(3, 1, 3, 3);
             this.tableLayoutPanel6.Name = "tableLayoutPanel6";
             this.tableLayoutPanel6.RowCount = 1;
+            this.tableLayoutPanel6.RowStyles.Clear();
             this.tableLayoutPanel6.RowStyles.Add(new RowStyle(SizeType.Percent, 100F));
             // This height of 1 pixel matches the designer value for the collapsed bottom row.
             this.tableLayoutPanel6.Size = new System.Drawing.Size(994, 1);
@@ -1121,12 +1131,12 @@ namespace BranoVia
 
             // The suspended panels are resumed in the same order they were suspended, and the
             // control itself is resumed last.
-            this.tableLayoutPanel1.ResumeLayout(false);
-            this.tableLayoutPanel6.ResumeLayout(false);
-            this.tableLayoutPanel5.ResumeLayout(false);
-            this.tableLayoutPanel4.ResumeLayout(false);
-            this.tableLayoutPanel3.ResumeLayout(false);
-            this.tableLayoutPanel2.ResumeLayout(false);
+            this.tableLayoutPanel1.ResumeLayout(true);
+            this.tableLayoutPanel6.ResumeLayout(true);
+            this.tableLayoutPanel5.ResumeLayout(true);
+            this.tableLayoutPanel4.ResumeLayout(true);
+            this.tableLayoutPanel3.ResumeLayout(true);
+            this.tableLayoutPanel2.ResumeLayout(true);
             this.ResumeLayout(false);
         }
         #endregion
@@ -1286,6 +1296,7 @@ namespace BranoVia
             this.KeyPaste.BorderTop = true;
             this.KeyPaste.ButtonSelected = false;
             this.KeyPaste.Caption = "붙이기";
+            this.KeyPaste.Dock = System.Windows.Forms.DockStyle.Fill;
             this.KeyPaste.FontSize = 14F;
             this.KeyPaste.FontStyle = System.Drawing.FontStyle.Regular;
             this.KeyPaste.IConViewFlag = false;
@@ -1310,6 +1321,7 @@ namespace BranoVia
             this.KeySlash.BorderTop = true;
             this.KeySlash.ButtonSelected = false;
             this.KeySlash.Caption = "/";
+            this.KeySlash.Dock = System.Windows.Forms.DockStyle.Fill;
             this.KeySlash.FontSize = 20.25F;
             this.KeySlash.FontStyle = System.Drawing.FontStyle.Bold;
             this.KeySlash.IConViewFlag = false;
@@ -1334,6 +1346,7 @@ namespace BranoVia
             this.KeyComma.BorderTop = true;
             this.KeyComma.ButtonSelected = false;
             this.KeyComma.Caption = ",";
+            this.KeyComma.Dock = System.Windows.Forms.DockStyle.Fill;
             this.KeyComma.FontSize = 20.25F;
             this.KeyComma.FontStyle = System.Drawing.FontStyle.Bold;
             this.KeyComma.IConViewFlag = false;
@@ -1358,6 +1371,7 @@ namespace BranoVia
             this.KeyCopy.BorderTop = true;
             this.KeyCopy.ButtonSelected = false;
             this.KeyCopy.Caption = "복사";
+            this.KeyCopy.Dock = System.Windows.Forms.DockStyle.Fill;
             this.KeyCopy.FontSize = 14F;
             this.KeyCopy.FontStyle = System.Drawing.FontStyle.Regular;
             this.KeyCopy.IConViewFlag = false;
@@ -1382,6 +1396,7 @@ namespace BranoVia
             this.KeyPlus.BorderTop = true;
             this.KeyPlus.ButtonSelected = false;
             this.KeyPlus.Caption = "+";
+            this.KeyPlus.Dock = System.Windows.Forms.DockStyle.Fill;
             this.KeyPlus.FontSize = 20.25F;
             this.KeyPlus.FontStyle = System.Drawing.FontStyle.Bold;
             this.KeyPlus.IConViewFlag = false;
@@ -1406,6 +1421,7 @@ namespace BranoVia
             this.KeyRight.BorderTop = true;
             this.KeyRight.ButtonSelected = false;
             this.KeyRight.Caption = "→";
+            this.KeyRight.Dock = System.Windows.Forms.DockStyle.Fill;
             this.KeyRight.FontSize = 24F;
             this.KeyRight.FontStyle = System.Drawing.FontStyle.Bold;
             this.KeyRight.IConViewFlag = false;
@@ -1430,6 +1446,7 @@ namespace BranoVia
             this.KeyUnderbar.BorderTop = true;
             this.KeyUnderbar.ButtonSelected = false;
             this.KeyUnderbar.Caption = "_";
+            this.KeyUnderbar.Dock = System.Windows.Forms.DockStyle.Fill;
             this.KeyUnderbar.FontSize = 20.25F;
             this.KeyUnderbar.FontStyle = System.Drawing.FontStyle.Bold;
             this.KeyUnderbar.IConViewFlag = false;
@@ -1455,6 +1472,7 @@ namespace BranoVia
             this.KeyLeft.BorderTop = true;
             this.KeyLeft.ButtonSelected = false;
             this.KeyLeft.Caption = "←";
+            this.KeyLeft.Dock = System.Windows.Forms.DockStyle.Fill;
             this.KeyLeft.FontSize = 24F;
             this.KeyLeft.FontStyle = System.Drawing.FontStyle.Bold;
             this.KeyLeft.IConViewFlag = false;
@@ -1479,6 +1497,7 @@ namespace BranoVia
             this.KeyEqual.BorderTop = true;
             this.KeyEqual.ButtonSelected = false;
             this.KeyEqual.Caption = "=";
+            this.KeyEqual.Dock = System.Windows.Forms.DockStyle.Fill;
             this.KeyEqual.FontSize = 20.25F;
             this.KeyEqual.FontStyle = System.Drawing.FontStyle.Bold;
             this.KeyEqual.IConViewFlag = false;

@@ -113,6 +113,7 @@ namespace BranoVia {
             this.panel1.Location = new System.Drawing.Point(2, 2);
             this.panel1.Margin = new System.Windows.Forms.Padding(0);
             this.panel1.Name = "panel1";
+            this.panel1.Click += new System.EventHandler(this.textBox1_Click);
             this.PanelMargin.SetRowSpan(this.panel1, 2);
             this.panel1.Size = new System.Drawing.Size(129, 45);
             this.panel1.TabIndex = 8;
@@ -129,6 +130,7 @@ namespace BranoVia {
             this.textBox1.TabIndex = 6;
             this.textBox1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.textBox1.TextChanged += new System.EventHandler(this.textBox1_TextChanged);
+            this.textBox1.Click += new System.EventHandler(this.textBox1_Click);
             this.textBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox1_KeyDown);
             // 
             // TNumericUpDown

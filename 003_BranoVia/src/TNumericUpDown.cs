@@ -44,7 +44,9 @@ namespace BranoVia {
         //setter getter를 이용한 부여
         public string Value {
             get {
-                return textBox1.Text;
+                // Under Mono the box's Text still holds its prompt characters while a setter's
+                // TextChanged runs ("7_" for "7" with Mask "99"), so they are trimmed here.
+                return textBox1.Text.TrimEnd(textBox1.PromptChar);
             }
             set {
                 textBox1.Text = value.ToString();
@@ -58,7 +60,7 @@ namespace BranoVia {
         public int ValueInt 
         {
             get {
-                return Convert.ToInt32(textBox1.Text);
+                return Convert.ToInt32(Value);
             }
             set {
                 textBox1.Text = value.ToString();
@@ -261,6 +263,13 @@ namespace BranoVia {
             this.panel1.BackColor = this.BackColor;
 
             this.BackColor = this.BackColor;
+        }
+
+        /// <summary>
+        /// The box and its panel cover the control, so their clicks are passed on as its own Click.
+        /// </summary>
+        private void textBox1_Click(object sender, EventArgs e) {
+            this.OnClick(e);
         }
 
         /// <summary>

@@ -38,17 +38,21 @@ namespace BranoVia
             set
             {
                 tCalendar1.Value = value;
-                tNumericUpDown1.Value = tCalendar1.Value.Year.ToString();
+                // Each field's ValueChanged rebuilds the calendar from all three fields, so the
+                // fields are written from value, after the day is set to "01" to keep every date
+                // built on the way valid.
+                tNumericUpDown3.Value = "01";
+                tNumericUpDown1.Value = value.Year.ToString();
 
-                if (tCalendar1.Value.Month < 10)
-                    tNumericUpDown2.Value = "0" + tCalendar1.Value.Month.ToString();
+                if (value.Month < 10)
+                    tNumericUpDown2.Value = "0" + value.Month.ToString();
                 else
-                    tNumericUpDown2.Value = tCalendar1.Value.Month.ToString();
+                    tNumericUpDown2.Value = value.Month.ToString();
 
-                if (tCalendar1.Value.Day < 10)
-                    tNumericUpDown3.Value = "0" + tCalendar1.Value.Day.ToString();
+                if (value.Day < 10)
+                    tNumericUpDown3.Value = "0" + value.Day.ToString();
                 else
-                    tNumericUpDown3.Value = tCalendar1.Value.Day.ToString();
+                    tNumericUpDown3.Value = value.Day.ToString();
             }
             get { return tCalendar1.Value; }
         }
@@ -310,22 +314,12 @@ namespace BranoVia
         }
 
         /// <summary>
-        /// Picking a day copies the date into the fields as two-digit month and day (4 becomes
-        /// "04"), then moves straight to hour entry.
+        /// Picking a day copies the date into the fields through Value, as two-digit month and day
+        /// (4 becomes "04"), then moves straight to hour entry.
         /// </summary>
         private void tCalendar1_DateSelected(object sender, EventArgs e)
         {
-            tNumericUpDown1.Value = tCalendar1.Value.Year.ToString();
-
-            if (tCalendar1.Value.Month < 10)
-                tNumericUpDown2.Value = "0" + tCalendar1.Value.Month.ToString();
-            else
-                tNumericUpDown2.Value = tCalendar1.Value.Month.ToString();
-
-            if (tCalendar1.Value.Day < 10)
-                tNumericUpDown3.Value = "0" + tCalendar1.Value.Day.ToString();
-            else
-                tNumericUpDown3.Value = tCalendar1.Value.Day.ToString();
+            Value = tCalendar1.Value;
 
 
             sTimeIndex = 3;

@@ -45,6 +45,9 @@ namespace BranoVia
             this.dataGridView1.BackgroundColor = System.Drawing.SystemColors.Window;
             this.dataGridView1.ColumnHeadersHeight = 45;
             this.dataGridView1.Font = new System.Drawing.Font("맑은 고딕", 16F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            // Mono's grid keeps its first font in the cell styles, so they get this one too.
+            this.dataGridView1.ColumnHeadersDefaultCellStyle.Font = this.dataGridView1.Font;
+            this.dataGridView1.DefaultCellStyle.Font = this.dataGridView1.Font;
             this.dataGridView1.Location = new System.Drawing.Point(10, 60);
             this.dataGridView1.MultiSelect = false;
             this.dataGridView1.Name = "dataGridView1";
