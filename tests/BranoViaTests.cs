@@ -19,7 +19,7 @@ namespace Tests
         [DllImport("libXtst.so.6")] static extern int XTestFakeKeyEvent(IntPtr display, uint keycode, bool press, UIntPtr delay);
         static readonly IntPtr display = XOpenDisplay(IntPtr.Zero);
 
-        static void Pump(int ms)
+        internal static void Pump(int ms)
         {
             DateTime end = DateTime.Now.AddMilliseconds(ms);
             while (DateTime.Now < end) { Application.DoEvents(); System.Threading.Thread.Sleep(5); }
@@ -27,7 +27,7 @@ namespace Tests
 
         // One tap at a point of c, then ms of message pumping; a second tap on the same spot within the
         // double-click time makes a double click.
-        static void TapAt(Control c, Point at, int ms)
+        internal static void TapAt(Control c, Point at, int ms)
         {
             Point p = c.PointToScreen(at);
             XTestFakeMotionEvent(display, -1, p.X, p.Y, UIntPtr.Zero);
@@ -59,7 +59,7 @@ namespace Tests
             }
         }
 
-        static Control Part(Control root, string name)
+        internal static Control Part(Control root, string name)
         {
             return root.Controls.Find(name, true)[0];
         }
@@ -76,12 +76,12 @@ namespace Tests
             return null;
         }
 
-        static void Tap(Control c, int ms)
+        internal static void Tap(Control c, int ms)
         {
             TapAt(c, new Point(c.Width / 2, c.Height / 2), ms);
         }
 
-        static Form Host(Control c)
+        internal static Form Host(Control c)
         {
             Form f = new Form();
             f.StartPosition = FormStartPosition.Manual;
@@ -93,7 +93,7 @@ namespace Tests
             return f;
         }
 
-        static TButton Key(Control root, string caption)
+        internal static TButton Key(Control root, string caption)
         {
             foreach (Control c in root.Controls)
             {
@@ -105,7 +105,7 @@ namespace Tests
         }
 
         // Runs act on the first open form of type T once it is shown (the caller then opens it modally).
-        static void WhenShown<T>(Action<T> act) where T : Form
+        internal static void WhenShown<T>(Action<T> act) where T : Form
         {
             Timer t = new Timer();
             t.Interval = 200;

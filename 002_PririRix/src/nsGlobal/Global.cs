@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 
 using nsConfig;
 
@@ -25,7 +26,7 @@ namespace PririRix.nsGlobal
         public static WorkInfo workinfo = new WorkInfo();
 
         // 프로그램 폴더 (끝에 구분자 포함)
-        public static string szHomeDir = AppDomain.CurrentDomain.BaseDirectory;
+        public static string szHomeDir = AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
 
         // "" 이면 서버를 통해 조회
         public static string szDBConnectStr = "";

@@ -1,0 +1,141 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Windows.Forms;
+using Xunit;
+
+using BranoVia;
+using nsConfig;
+using PririRix;
+using PririRix.nsGlobal;
+using static Tests.BranoViaTests;
+
+namespace Tests
+{
+    // The main program's window as Program.Main opens it, against the stand-in (settings written to its folder).
+    public class MainProgramTests
+    {
+        static void Sql(string szSql)
+        {
+            DataTable dt = null;
+            int nCnt = 0;
+            Assert.Equal("OK", DataBase.GetDataSql(null, szSql, ref dt, ref nCnt));
+        }
+
+        static int ProdQty(DataGridView grid, int row)
+        {
+            return Convert.ToInt32(grid.Rows[row].Cells["PROD_QTY"].Value);
+        }
+
+        static Form OpenMainWindow()
+        {
+            string home = Global.szHomeDir;
+            Config cf = new Config();
+            cf.strConfigFile = home + "Config.ini";
+            cf.ConfigFileRead();
+            cf.ConfigWriteData("Server", "Port", StubServerTests.szPort);
+            cf.ConfigFileWrite();
+            File.WriteAllText(home + "JaltetorFiles.ini", "[Download]\r\nDownload Type=DownVerCheck\r\nLast Version=2\r\n");
+            Form main = new MES_JALTETOR_A030.MES_JALTETOR_A030();
+            main.StartPosition = FormStartPosition.Manual;
+            main.Location = Point.Empty;
+            main.Show();
+            Pump(1500);
+            return main;
+        }
+
+        [Fact]
+        public void MainWindowShowsTheServerRowsAndRefreshesThemOnlyWithAuto()
+        {
+            Form main = OpenMainWindow();
+            try
+            {
+                WindowsFormMain frame = (WindowsFormMain)Part(main, "windowsFormMain1");
+                DataGridView grid = (DataGridView)Part(main, "dataGridView1");
+                Assert.Equal("사출", frame.ProcessName);
+                Assert.Equal(3, grid.Rows.Count);
+                Assert.Equal("F0311", grid.Rows[0].Cells["FACILITY_CD"].Value);
+
+                Sql("UPDATE FACILITY SET PROD_QTY = 999 WHERE FACILITY_CD = 'F0311'");
+                Pump(1500);
+                Assert.Equal(640, ProdQty(grid, 0));
+
+                Tap(Part(Part(main, "cb_auto"), "pictureBox1"), 1500);
+                Assert.Equal(999, ProdQty(grid, 0));
+            }
+            finally
+            {
+                Sql("UPDATE FACILITY SET PROD_QTY = 640 WHERE FACILITY_CD = 'F0311'");
+                main.Dispose();
+            }
+        }
+
+        static void PickRow(Form menu, string combo, int row)
+        {
+            WhenShown<frmComboList>(list =>
+            {
+                DataGridView grid = (DataGridView)Part(list, "dataGridView1");
+                Rectangle cell = grid.GetCellDisplayRectangle(1, row, false);
+                TapAt(grid, new Point(cell.X + cell.Width / 2, cell.Y + cell.Height / 2), 0);
+            });
+            Tap(Key(Part(menu, combo), "▼"), 2000);
+        }
+
+        [Fact]
+        public void MenuTakesTheChosenProcessAndWorkspaceAndTheScreenSearchesAgain()
+        {
+            Form main = OpenMainWindow();
+            try
+            {
+                WhenShown<MES_APP_P00.POP_MENU>(menu =>
+                {
+                    PickRow(menu, "cbProcess", 1);     // 040 조립
+                    PickRow(menu, "cbWorkSpace", 0);   // W041
+                    Tap(Part(menu, "btnOK"), 500);
+                });
+                Tap(Part(main, "Title_Menu"), 500);
+
+                Assert.Equal("040", Global.workinfo.szProcessCD);
+                Assert.Equal("조립", Global.workinfo.szProcessNM);
+                Assert.Equal("W041", Global.workinfo.szWorkSpaceCD);
+                Assert.Equal("조립", ((WindowsFormMain)Part(main, "windowsFormMain1")).ProcessName);
+                Assert.Equal(0, ((DataGridView)Part(main, "dataGridView1")).Rows.Count);
+            }
+            finally
+            {
+                main.Dispose();
+            }
+        }
+
+        [Fact]
+        public void ScreenShowsTheErrorInsteadOfRowsWhenTheServerIsDown()
+        {
+            TcpListener closed = new TcpListener(IPAddress.Loopback, 0);
+            closed.Start();
+            Global.workinfo.szServerIP = "127.0.0.1";
+            Global.workinfo.szPortNo = ((IPEndPoint)closed.LocalEndpoint).Port.ToString();
+            closed.Stop();
+
+            MES_APP_P32.APP_P3200M1 screen = new MES_APP_P32.APP_P3200M1();
+            Form f = Host(screen);
+            string caption = null;
+            Timer t = new Timer();
+            t.Interval = 200;
+            t.Tick += (s, e) =>
+            {
+                foreach (Form open in Application.OpenForms)
+                    if (open.Text == "설비 생산수량 조회") { caption = open.Text; t.Stop(); open.Close(); return; }
+            };
+            t.Start();
+            screen.SetValue("", "030");
+            screen.Start();
+
+            Assert.Equal("설비 생산수량 조회", caption);
+            Assert.Equal(0, ((DataGridView)Part(screen, "dataGridView1")).Rows.Count);
+            f.Dispose();
+        }
+    }
+}
