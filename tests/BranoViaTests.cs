@@ -38,7 +38,7 @@ namespace Tests
         }
 
         // Presses and releases each key (X keysyms: '1' is 0x31, Return 0xff0d), then ms of message pumping.
-        static void Type(int ms, params uint[] keysyms)
+        internal static void Type(int ms, params uint[] keysyms)
         {
             foreach (uint k in keysyms)
             {

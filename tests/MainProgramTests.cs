@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Net;
@@ -30,14 +31,20 @@ namespace Tests
             return Convert.ToInt32(grid.Rows[row].Cells["PROD_QTY"].Value);
         }
 
-        static Form OpenMainWindow()
+        // Points the Config.ini of a folder at the stand-in of this test run.
+        static void SetPort(string dir)
         {
-            string home = Global.szHomeDir;
             Config cf = new Config();
-            cf.strConfigFile = home + "Config.ini";
+            cf.strConfigFile = dir + "Config.ini";
             cf.ConfigFileRead();
             cf.ConfigWriteData("Server", "Port", StubServerTests.szPort);
             cf.ConfigFileWrite();
+        }
+
+        static Form OpenMainWindow()
+        {
+            string home = Global.szHomeDir;
+            SetPort(home);
             File.WriteAllText(home + "JaltetorFiles.ini", "[Download]\r\nDownload Type=DownVerCheck\r\nLast Version=2\r\n");
             Form main = new MES_JALTETOR_A030.MES_JALTETOR_A030();
             main.StartPosition = FormStartPosition.Manual;
@@ -107,6 +114,51 @@ namespace Tests
             finally
             {
                 main.Dispose();
+            }
+        }
+
+        // Started in a scratch folder with Last Version 0: the program says it will download (OK is pressed),
+        // hands the newer files to BelviZo and exits; BelviZo downloads them and records their versions,
+        // JaltetorFilesCopy puts them in place and starts the program again.
+        [Theory]
+        [InlineData("DownVerCheck")]
+        [InlineData("FileVersion")]
+        public void UpdateCheckAtStartHandsTheNewerFilesToBelviZo(string type)
+        {
+            string home = Global.szHomeDir;
+            string dir = Path.Combine(Path.GetTempPath(), "update-" + Guid.NewGuid().ToString("N")) + "/";
+            Directory.CreateDirectory(dir);
+            foreach (string f in Directory.GetFiles(home))
+                if (f.EndsWith(".exe") || f.EndsWith(".dll") || f.EndsWith("Config.ini")) File.Copy(f, dir + Path.GetFileName(f));
+            SetPort(dir);
+            File.WriteAllText(dir + "JaltetorFiles.ini", "[Download]\r\nDownload Type=" + type + "\r\nLast Version=0\r\n[Common Files]\r\nFiles=MonNotice.txt~MonHelp.txt\r\nMonNotice.txt=0\r\nMonHelp.txt=1.0.0.2\r\n");
+
+            ProcessStartInfo psi = new ProcessStartInfo("mono", "MES_JALTETOR_A030.exe");
+            psi.UseShellExecute = false;
+            psi.WorkingDirectory = dir;
+            Process.Start(psi);
+            try
+            {
+                for (int i = 0; i < 30 && !File.Exists(dir + "MonNotice.txt"); i++)
+                    Type(1000, 0xff0d);     // Return on the message box
+                Pump(2000);
+                Config cf = new Config();
+                cf.strConfigFile = dir + "JaltetorFiles.ini";
+                cf.ConfigFileRead();
+                Assert.Equal(File.ReadAllBytes(home + "MesServer/files/MonNotice.txt"), File.ReadAllBytes(dir + "MonNotice.txt"));
+                Assert.Equal("1.0.0.1", cf.ConfigReadData("Common Files", "MonNotice.txt", ""));
+                Assert.Equal(type == "DownVerCheck", File.Exists(dir + "MonHelp.txt"));
+                Assert.False(File.Exists(dir + "_MonNotice.txt"));
+                Assert.Equal(type == "DownVerCheck" ? "2" : "1", cf.ConfigReadData("Download", "Last Version", ""));
+                Assert.Equal("Y", cf.ConfigReadData("Download", "Download Check", ""));
+                // JaltetorFilesCopy started the program again: it alone still runs from this folder.
+                Process pgrep = Process.Start("pgrep", "-f " + dir + "MES_JALTETOR_A030.exe");
+                pgrep.WaitForExit();
+                Assert.Equal(0, pgrep.ExitCode);
+            }
+            finally
+            {
+                Process.Start("pkill", "-f " + dir).WaitForExit();
             }
         }
 
