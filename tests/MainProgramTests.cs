@@ -10,7 +10,6 @@ using Xunit;
 
 using BranoVia;
 using nsConfig;
-using PririRix;
 using PririRix.nsGlobal;
 using static Tests.BranoViaTests;
 
@@ -23,7 +22,7 @@ namespace Tests
         {
             DataTable dt = null;
             int nCnt = 0;
-            Assert.Equal("OK", DataBase.GetDataSql(null, szSql, ref dt, ref nCnt));
+            Assert.Equal("OK", StubServerTests.GetDataSql(szSql, ref dt, ref nCnt));
         }
 
         static int ProdQty(DataGridView grid, int row)

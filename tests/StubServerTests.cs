@@ -36,7 +36,7 @@ namespace Tests
             return port;
         }
 
-        static string GetDataSql(string szSql, ref DataTable dt, ref int nCnt)
+        internal static string GetDataSql(string szSql, ref DataTable dt, ref int nCnt)
         {
             Global.szDBConnectStr = "";
             Global.workinfo.szServerIP = "127.0.0.1";
