@@ -108,7 +108,9 @@ namespace Tests
                 Assert.Equal("조립", Global.workinfo.szProcessNM);
                 Assert.Equal("W041", Global.workinfo.szWorkSpaceCD);
                 Assert.Equal("조립", ((WindowsFormMain)Part(main, "windowsFormMain1")).ProcessName);
-                Assert.Equal(0, ((DataGridView)Part(main, "dataGridView1")).Rows.Count);
+                DataGridView grid = (DataGridView)Part(main, "dataGridView1");
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal("F0411", grid.Rows[0].Cells["FACILITY_CD"].Value);
             }
             finally
             {

@@ -113,6 +113,7 @@ namespace MES_JALTETOR_A030
             // WC_CD가변경되면 찾기 실행
             if (sOld_EQ_CD != Global.workinfo.szWorkSpaceCD)
             {
+                apP_P3200M11.SetValue("", Global.workinfo.szProcessCD);
                 apP_P3200M11.Start();
             }
         }
