@@ -68,7 +68,7 @@ namespace MES_JALTETOR_A030
         protected void SetLocalDefaultValue()
         {
             this.windowsFormMain1.ProcessName = Global.workinfo.szProcessNM;
-            this.windowsFormMain1.Caption = DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss");
+            this.windowsFormMain1.Caption = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
             sUNIT_CD = Global.workinfo.szUNIT_CD;
             sPLANT_CD = Global.workinfo.szFactoryCD;
             sFACILITY_CD = Global.workinfo.szFacilityCD;
@@ -313,7 +313,7 @@ namespace MES_JALTETOR_A030
 
         private void timer1_Tick(object sender, EventArgs e)
         {
-            this.windowsFormMain1.Caption = DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss");
+            this.windowsFormMain1.Caption = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
             apP_P3200M11.SetValue("TIMER_TIC", "");
         }
 
