@@ -115,6 +115,7 @@ namespace PririRix
                 // Throws a NullReferenceException, which is not caught here, when QueryTransBegin
                 // was never called or failed.
                 sTrans.Commit();
+                sTrans = null;
                 return true;
 
             }
@@ -123,6 +124,7 @@ namespace PririRix
                 if(sTrans!=null)
                 {
                     sTrans.Rollback();
+                    sTrans = null;
                 }
 
                 ShowErrors(e);
@@ -138,16 +140,12 @@ namespace PririRix
             try
             {
                 sTrans.Rollback();
+                sTrans = null;
                 return true;
 
             }
             catch(OleDbException e)
             {
-                if(sTrans!=null)
-                {
-                    sTrans.Rollback();
-                }
-
                 ShowErrors(e);
             }
             return false;
@@ -588,7 +586,7 @@ namespace PririRix
 					}
 					else
                     {
-                        if (ParaOutput.Length > 0) 
+                        if (ParaOutput[0] != "") 
                         {
                             dsTmp.Tables.Add();
 				
@@ -628,15 +626,6 @@ namespace PririRix
                     szRetrun = "00OK";
                 }
 
-                // Runs the procedure a second time after the results above are built, so its side
-                // effects happen twice; the row count does not change the result.
-                int nRes = sCommand.ExecuteNonQuery();
-
-                if (nRes > 0)
-                {
-                    return szRetrun;
-                }
-
                 return szRetrun;
             }
             catch(OleDbException e)
@@ -660,9 +649,11 @@ namespace PririRix
             {
                 case "V":
                     Parameter.OleDbType=OleDbType.VarChar;
-                    // Throws a FormatException when no length is given, and the exception is not
-                    // caught by QueryProcedure.
-                    Parameter.Size = Convert.ToInt32(Len[0]);
+                    // With no length given the size is left to the provider.
+                    if (Len[0] != "")
+                    {
+                        Parameter.Size = Convert.ToInt32(Len[0]);
+                    }
                     break;
                 case "I":
                     Parameter.OleDbType=OleDbType.Integer;
@@ -670,7 +661,7 @@ namespace PririRix
                     {
                         Parameter.Size = Convert.ToInt32(Len[0]);
                     }
-                    else
+                    else if (Len[0] != "")
                     {
                         Parameter.Size = Convert.ToInt32(Len[0]);
                     }
@@ -682,7 +673,7 @@ namespace PririRix
                         Parameter.Precision=Convert.ToByte(Len[0]);
                         Parameter.Scale=Convert.ToByte(Len[1]);
                     }
-                    else
+                    else if (Len[0] != "")
                     {
                         Parameter.Precision=Convert.ToByte(Len[0]);
                         Parameter.Scale=Convert.ToByte(0);
