@@ -307,6 +307,33 @@ namespace Tests
         }
 
         [Fact]
+        public void FrmCalendarTimeTakesAMinutePickedFirstWhileTheHourIsEmpty()
+        {
+            frmCalendarTime ct = new frmCalendarTime();
+            ct.StartPosition = FormStartPosition.Manual;
+            ct.Location = Point.Empty;
+            WhenShown<frmCalendarTime>(f =>
+            {
+                Tap(Part(f, "tNumericUpDown5"), 700);
+                Control dial = Part(f, "tNumericRound1");
+                TapAt(dial, new Point(dial.Width / 2, dial.Height / 2 + dial.Height / 3), 300);
+            });
+
+            // An exception in the dialog's handlers is caught here, so that the dialog is cancelled instead of hanging.
+            Exception fault = null;
+            System.Threading.ThreadExceptionEventHandler onFault = (s, e) => fault = e.Exception;
+            Application.ThreadException += onFault;
+            DialogResult r = ct.ShowDialog();
+            Application.ThreadException -= onFault;
+
+            Assert.Null(fault);
+            Assert.Equal(DialogResult.OK, r);
+            Assert.Equal(30, ct.ValueTime_Minute);
+            Assert.Equal(0, ct.ValueTime_Hour);
+            ct.Dispose();
+        }
+
+        [Fact]
         public void TTextBoxTakesTypedTextAndRaisesEnterKeyDownOnReturn()
         {
             TTextBox t = new TTextBox();
@@ -339,6 +366,16 @@ namespace Tests
 
             Assert.Equal("1", n.Value);
             Assert.Equal(1, clicks);
+
+            // Without a mask the box takes letters: they read as 0, and + counts on from there.
+            n.Mask = "";
+            n.Value = "";
+            Tap(n, 300);
+            Type(300, 0x61, 0x62);
+            Assert.Equal("ab", n.Value);
+            Assert.Equal(0, n.ValueInt);
+            Tap(Key(n, "+"), 700);
+            Assert.Equal("1", n.Value);
             f.Dispose();
         }
 
@@ -436,6 +473,10 @@ namespace Tests
             k.KeyboardType = TKeyboard.keyboardType.ABCDEFG;
             Pump(300);
             Assert.Equal(a, Key(k, "A").RectangleToScreen(Key(k, "A").ClientRectangle));
+
+            k.Size = new Size(700, 300);
+            Pump(300);
+            Assert.Equal(k.ClientSize, Part(k, "tableLayoutPanel1").Size);
             f.Dispose();
         }
 
@@ -455,6 +496,12 @@ namespace Tests
             m.MenuClick += (s, e) => seen += "M";
             m.CloseClick += (s, e) => seen += "C";
             Form f = Host(p);
+            // Set while the form is hidden: the close mark still needs the whole title row.
+            f.Hide();
+            w.Title_Visible = false;
+            f.Show();
+            Pump(300);
+            Assert.Equal(50, ((TableLayoutPanel)Part(w, "MAIN_Panel")).GetRowHeights()[0]);
 
             Tap(Part(w, "Title_Close"), 700);
             Tap(Part(m, "Title_Menu"), 700);

@@ -63,9 +63,10 @@ namespace BranoVia
             set
             {
                 // g_Day keeps the full value, day included, so later month steps start from that
-                // day and not the 1st.
+                // day and not the 1st. The selected date drops the time of day, so it equals its
+                // midnight cell.
                 g_Day = value;
-                SelectDate = value;
+                SelectDate = value.Date;
                 ShowCalendar();
             }
         }

@@ -117,8 +117,9 @@ namespace BranoVia
                 tTextBox1.Tag       = newForm.Value;
                 tTextBox1.Value     = newForm.ValueName;
 
-                if (Selected_Value_Changed != null) Selected_Value_Changed(sender, e);
+                if (Selected_Value_Changed != null) Selected_Value_Changed(this, e);
             }        
+            newForm.Dispose();
         }
 
         public string Caption {
@@ -389,6 +390,7 @@ namespace BranoVia
             // hits only keep the first row found and count how many there were.
             for (int i = 0; i < sDataTable.Rows.Count; i++)
             {
+                int nRowCount       = nCount;
                 strTemp             = sDataTable.Rows[i][sValueMember].ToString().ToUpper();
                 if (strTemp.Length >= strFind.Length) 
                 {
@@ -403,9 +405,6 @@ namespace BranoVia
                             strValue= sDataTable.Rows[i][sValueMember].ToString();
                             strName = sDataTable.Rows[i][sDisplayMember].ToString();
                         }
-                        // One row can count twice if both its code and its name start with the
-                        // search text. For "A" against code "A1" and name "Apple", nCount becomes
-                        // 2, so the list opens even though only one row matched.
                         nCount ++;
                     }
                 }
@@ -422,7 +421,8 @@ namespace BranoVia
                 strTemp             = sDataTable.Rows[i][sDisplayMember].ToString().ToUpper();
                 if (strTemp.Length >= strFind.Length)
                 {
-                    if (strTemp.Substring(0, strFind.Length) == strFind)
+                    // A row whose code already matched is not counted again for its name.
+                    if (strTemp.Substring(0, strFind.Length) == strFind && nCount == nRowCount)
                     {
                         if (nCount == 0)
                         {
@@ -459,7 +459,7 @@ namespace BranoVia
             else
             {
                 // With no match, or more than one, the list dialog opens. Handlers of
-                // SelectedValueChanged then receive a null sender and null event args.
+                // SelectedValueChanged then receive null event args.
                 button1_Click(null, null);
             }
         }

@@ -454,6 +454,7 @@ namespace BranoVia
 
                         editValue(sender, e);
                 }
+                tForm.Dispose();
             }else
             {
                 frmCalendar tForm = new frmCalendar();
@@ -474,6 +475,7 @@ namespace BranoVia
 
                         editValue(sender, e);
                 }
+                tForm.Dispose();
             }
 
         }

@@ -628,7 +628,6 @@ namespace BranoVia
 		#endregion
         private void TKeyboard_Layout(object sender, LayoutEventArgs e)
         {
-            this.SuspendLayout();
         }
 
         #region 키보드 구분
@@ -1334,6 +1333,7 @@ namespace BranoVia
             this.KeySlash.TabIndex = 13;
             this.KeySlash.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.KeySlash.ButtonClick += new System.EventHandler(this.KeySlash_ButtonClick);
+            this.KeySlash.ButtonDoubleClick += new System.EventHandler(this.KeySlash_ButtonClick);
             // 
             // KeyComma
             // 
@@ -1359,6 +1359,7 @@ namespace BranoVia
             this.KeyComma.TabIndex = 13;
             this.KeyComma.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.KeyComma.ButtonClick += new System.EventHandler(this.KeyComma_ButtonClick);
+            this.KeyComma.ButtonDoubleClick += new System.EventHandler(this.KeyComma_ButtonClick);
             // 
             // KeyCopy
             // 
@@ -1409,6 +1410,7 @@ namespace BranoVia
             this.KeyPlus.TabIndex = 19;
             this.KeyPlus.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.KeyPlus.ButtonClick += new System.EventHandler(this.KeyPlus_ButtonClick);
+            this.KeyPlus.ButtonDoubleClick += new System.EventHandler(this.KeyPlus_ButtonClick);
             // 
             // KeyRight
             // 
@@ -1434,6 +1436,7 @@ namespace BranoVia
             this.KeyRight.TabIndex = 18;
             this.KeyRight.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.KeyRight.ButtonClick += new System.EventHandler(this.KeyRight_ButtonClick);
+            this.KeyRight.ButtonDoubleClick += new System.EventHandler(this.KeyRight_ButtonClick);
             // 
             // KeyUnderbar
             // 
@@ -1485,6 +1488,7 @@ namespace BranoVia
             this.KeyLeft.TabIndex = 17;
             this.KeyLeft.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.KeyLeft.ButtonClick += new System.EventHandler(this.KeyLeft_ButtonClick);
+            this.KeyLeft.ButtonDoubleClick += new System.EventHandler(this.KeyLeft_ButtonClick);
             // 
             // KeyEqual
             // 
@@ -1510,6 +1514,7 @@ namespace BranoVia
             this.KeyEqual.TabIndex = 21;
             this.KeyEqual.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.KeyEqual.ButtonClick += new System.EventHandler(this.KeyEqual_ButtonClick);
+            this.KeyEqual.ButtonDoubleClick += new System.EventHandler(this.KeyEqual_ButtonClick);
             // 
             // tableLayoutPanel5
             // 

@@ -54,13 +54,14 @@ namespace BranoVia {
         }
 
         /// <summary>
-        /// Empty text makes Convert.ToInt32 throw FormatException, and the getter does not strip
-        /// spaces the way the plus and minus buttons do.
+        /// Empty text, or text that is no number, reads as 0.
         /// </summary>
         public int ValueInt 
         {
             get {
-                return Convert.ToInt32(Value);
+                int value = 0;
+                int.TryParse(Value, out value);
+                return value;
             }
             set {
                 textBox1.Text = value.ToString();
@@ -281,15 +282,15 @@ namespace BranoVia {
         #endregion
 
         /// <summary>
-        /// The plus button. Empty text counts as 0.
+        /// The plus button. Empty text, or text that is no number, counts as 0.
         /// </summary>
         private void tButton1_ButtonClick(object sender, EventArgs e) {
             int value = 0;
             if (textBox1.Text == "") textBox1.Text = "0";
 
-            // Embedded spaces would make Convert.ToInt32 throw.
+            // Embedded spaces would make the text read as no number.
             textBox1.Text = textBox1.Text.Replace(" ", "");
-            value = Convert.ToInt32(textBox1.Text.ToString());
+            value = ValueInt;
 
             value++;
             textBox1.Text = value.ToString();
@@ -303,7 +304,7 @@ namespace BranoVia {
             if (textBox1.Text == "") textBox1.Text = "0";
 
             textBox1.Text = textBox1.Text.Replace(" ", "");
-            value = Convert.ToInt32(textBox1.Text.ToString());
+            value = ValueInt;
 
             value--;
             textBox1.Text = value.ToString();

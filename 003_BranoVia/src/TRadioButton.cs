@@ -314,6 +314,7 @@ namespace BranoVia
                 subMargin = this.tLabel1.Margin;
                 if (value) subMargin.Left = 2;
                 else subMargin.Left = 0;
+                this.tLabel1.Margin = subMargin;
                 this.tLabel1.BorderLeft = value;
             }
         }

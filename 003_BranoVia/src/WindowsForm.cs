@@ -46,8 +46,8 @@ namespace BranoVia
         public string Caption
         {
             get { return Title_Caption.Text; }
-            // A null value throws here, since ToString is called on it.
-            set { Title_Caption.Text = value.ToString(); }
+            // A null value clears the caption.
+            set { Title_Caption.Text = value; }
         }
 
         /// <summary>
@@ -77,13 +77,18 @@ namespace BranoVia
             }
         }
 
+        // The flags as set: a part's Visible reads false while the form is not shown yet.
+        private bool bClose_Visible = true;
+        private bool bTitle_Visible = true;
+
         [System.ComponentModel.Description("종료버튼을 표시한다.")]
         [System.ComponentModel.Category("모양")]
         public bool Close_Visible
         {
-            get { return Title_Close.Visible; }
+            get { return bClose_Visible; }
             set
             {
+                bClose_Visible = value;
                 Title_Close.Visible = value;
                 // The title row height depends on both visibility flags, so it is recalculated
                 // after every change.
@@ -95,9 +100,10 @@ namespace BranoVia
         [System.ComponentModel.Category("모양")]
         public bool Title_Visible
         {
-            get { return Title_Caption.Visible; }
+            get { return bTitle_Visible; }
             set
             {
+                bTitle_Visible = value;
                 Title_Caption.Visible = value;
                 Title_Resize();
             }
@@ -105,7 +111,7 @@ namespace BranoVia
 
         private void Title_Resize()
         {
-            if (Title_Caption.Visible == true || Title_Close.Visible == true)
+            if (bTitle_Visible == true || bClose_Visible == true)
             {
                 // This matches the 50-pixel first row set in the designer. With both caption and
                 // close mark hidden, the row drops to a 5-pixel strip.

@@ -46,7 +46,7 @@ namespace BranoVia
         public string Caption
         {
             get { return Title_Caption.Text; }
-            set { Title_Caption.Text = value.ToString(); }
+            set { Title_Caption.Text = value; }
         }
 
         [System.ComponentModel.Description("타이틀에 표시할 공정명.")]

@@ -100,8 +100,8 @@ namespace BranoVia
             }
             get
             {
-                // Convert.ToInt32 throws FormatException while the hour field is empty.
-                return Convert.ToInt32(tNumericUpDown4.Value); 
+                // An empty hour field reads as 0.
+                return tNumericUpDown4.ValueInt; 
             }
         }
 
@@ -116,7 +116,7 @@ namespace BranoVia
             }
             get
             {
-                return Convert.ToInt32(tNumericUpDown5.Value); 
+                return tNumericUpDown5.ValueInt; 
             }
         }
         #endregion
@@ -306,7 +306,7 @@ namespace BranoVia
                 tNumericRound1.ValueMaxInt = 60;
                 // A minute above zero with hour 24 rolls the hour back to "0", so 24:30 becomes
                 // 0:30. ValueTime then reads "00:30".
-                if ( (Convert.ToInt32(tNumericUpDown5.Value) > 0) && (Convert.ToInt32(tNumericUpDown4.Value) == 24) )
+                if ( (tNumericUpDown5.ValueInt > 0) && (tNumericUpDown4.ValueInt == 24) )
                 {
                     tNumericUpDown4.Value = "0";
                 }
@@ -364,7 +364,7 @@ namespace BranoVia
 
                 // This repeats the 24-hour rollback here, so it holds even when the dialog closes
                 // on this entry.
-                if ((Convert.ToInt32(tNumericUpDown5.Value) > 0) && (Convert.ToInt32(tNumericUpDown4.Value) == 24))
+                if ((tNumericUpDown5.ValueInt > 0) && (tNumericUpDown4.ValueInt == 24))
                 {
                     tNumericUpDown4.Value = "0";
                 }
