@@ -163,6 +163,38 @@ namespace Tests
             }
         }
 
+        // A file the server does not hold: BelviZo shows the server's error (Return closes it) and ends there,
+        // without writing that file, fetching the next one, recording a version or restarting the program.
+        [Fact]
+        public void BelviZoStopsAtTheServerErrorOfAFile()
+        {
+            string home = Global.szHomeDir;
+            string dir = Path.Combine(Path.GetTempPath(), "belvizo-" + Guid.NewGuid().ToString("N")) + "/";
+            Directory.CreateDirectory(dir);
+            foreach (string f in new[] { "BelviZo.exe", "PririRix.dll", "JaltetorFilesCopy.exe" }) File.Copy(home + f, dir + f);
+            File.WriteAllText(dir + "JaltetorFiles.ini", "[Download]\r\nLast Version=0\r\n");
+
+            ProcessStartInfo psi = new ProcessStartInfo("mono", "BelviZo.exe \"MES_JALTETOR_A030.exe\" \"NoSuchFile.txt\u00041.0\u00043\u0006MonNotice.txt\u00041.0.0.1\u00041\" \"127.0.0.1\u0004" + StubServerTests.szPort + "\u0004\" JaltetorFiles.ini");
+            psi.UseShellExecute = false;
+            psi.WorkingDirectory = dir;
+            Process belvizo = Process.Start(psi);
+            try
+            {
+                for (int i = 0; i < 20 && !belvizo.HasExited; i++)
+                    Type(1000, 0xff0d);
+                // Ended by its own close after the message, not by an exception.
+                Assert.True(belvizo.HasExited);
+                Assert.Equal(0, belvizo.ExitCode);
+                Assert.False(File.Exists(dir + "_NoSuchFile.txt"));
+                Assert.False(File.Exists(dir + "_MonNotice.txt"));
+                Assert.Equal("[Download]\r\nLast Version=0\r\n", File.ReadAllText(dir + "JaltetorFiles.ini"));
+            }
+            finally
+            {
+                Process.Start("pkill", "-f " + dir).WaitForExit();
+            }
+        }
+
         [Fact]
         public void ScreenShowsTheErrorInsteadOfRowsWhenTheServerIsDown()
         {
