@@ -2,20 +2,16 @@ using System;
 using System.Data;
 using System.Diagnostics;
 
-
-using System.Net.Sockets;
-
 using System.Windows.Forms;
-using System.ComponentModel;
 
 using PririRix.nsGlobal;
+using PririRix.nsWorkCode;
 using nsSocketClient;
 using nsUsrFunction;
 using nsFuncUtil;
+using nsMyUtil;
 
 using nsConfig;
-
-using PririRix;
 
 
 namespace MES_JALTETOR_A030
@@ -101,8 +97,8 @@ namespace MES_JALTETOR_A030
 
         private void windowsFormMain1_MenuClick(object sender, EventArgs e)
         {
-            string sOld_WC_CD = Global.workinfo.szProcessCD;
-            string sOld_EQ_CD = Global.workinfo.szWorkSpaceCD;
+            string sOld_WC_MGR = Global.workinfo.szProcessCD;
+            string sOld_WC_CD = Global.workinfo.szWorkSpaceCD;
 
             MES_APP_P00.POP_MENU menu = new MES_APP_P00.POP_MENU();
             menu.MainForm = this;
@@ -111,7 +107,7 @@ namespace MES_JALTETOR_A030
             this.windowsFormMain1.ProcessName = Global.workinfo.szProcessNM;
 
             // WC_CD가변경되면 찾기 실행
-            if (sOld_EQ_CD != Global.workinfo.szWorkSpaceCD)
+            if (sOld_WC_CD != Global.workinfo.szWorkSpaceCD)
             {
                 apP_P3200M11.SetValue("", Global.workinfo.szProcessCD);
                 apP_P3200M11.Start();
@@ -141,20 +137,18 @@ namespace MES_JALTETOR_A030
         {
             Config cf = new Config();
             cf.strConfigFile = Global.szHomeDir + "JaltetorFiles.ini";
-            cf.ConfigFileRead(); ;
-            string sDownload = cf.ConfigReadData("Download", "Last Version", "0");
+            cf.ConfigFileRead();
+            string sLastVersion = cf.ConfigReadData("Download", "Last Version", "0");
 
             try
             {
                 #region 최신다운로드 파일정보 조회
                 int iCnt = 0;
-                string sSendData = "";
-                sSendData = "VS11";
-                sSendData += "MON1" + (char)4;
-                sSendData += sDownload;
+                string sSendData = WorkCode.WorkCd.DOWNLOAD_VERSION;
+                sSendData += "MON1" + (char)ASCII.EOT;
+                sSendData += sLastVersion;
 
-                System.Data.DataTable dt = null;
-                dt = new System.Data.DataTable();
+                DataTable dt = new DataTable();
                 string dChk = FuncUtil.GetDataSql(this,sSendData, ref dt, ref iCnt, Global.workinfo.szServerIP, Global.workinfo.szPortNo);
                 if (dChk != "OK")
                 {
@@ -170,7 +164,7 @@ namespace MES_JALTETOR_A030
                         string sFileVer = dt.Rows[i]["FILE_VER"].ToString();
                         string sID = dt.Rows[i]["ID"].ToString();
 
-                        sFiles = sFiles + sFileNM + (char)4 + sFileVer + (char)4 + sID + (char)6 ;
+                        sFiles = sFiles + sFileNM + (char)ASCII.EOT + sFileVer + (char)ASCII.EOT + sID + (char)ASCII.ACK;
 
                     }
                 }
@@ -182,14 +176,14 @@ namespace MES_JALTETOR_A030
                     return;
                 #endregion
 
-                string[] oNew = { Environment.GetCommandLineArgs()[0],
+                string[] sBelviZoArgs = { Environment.GetCommandLineArgs()[0],
                                     sFiles = sFiles.Substring(0, sFiles.Length - 1),
-                                    Global.workinfo.szServerIP + (char)4 + Global.workinfo.szPortNo + (char)4,
+                                    Global.workinfo.szServerIP + (char)ASCII.EOT + Global.workinfo.szPortNo + (char)ASCII.EOT,
                                     "JaltetorFiles.ini"};
 
                 UsrFunction.MessageBoxInfo("공통모듈 프로그램을 다운로드 하겠습니다.\n잠시만 기다려 주세요.", "최신 다운로드 파일정보 조회");
                 string szBelviZo = Global.szHomeDir + @"BelviZo.exe";
-                Process.Start(szBelviZo, @" " + QuoteArgument(oNew[0]) + @" " + QuoteArgument(oNew[1]) + @" " + QuoteArgument(oNew[2]) + @" " + QuoteArgument(oNew[3]) + @" ");
+                Process.Start(szBelviZo, @" " + QuoteArgument(sBelviZoArgs[0]) + @" " + QuoteArgument(sBelviZoArgs[1]) + @" " + QuoteArgument(sBelviZoArgs[2]) + @" " + QuoteArgument(sBelviZoArgs[3]) + @" ");
                 Application.ExitThread();
                 System.Environment.Exit(0);
             }
@@ -218,13 +212,12 @@ namespace MES_JALTETOR_A030
             string strTranData = "";
             for (int i = 0; i < sFiles.Length; i++)
             {
-                strTranData += sFiles[i].ToString() + (char)4;
-                strTranData += cf.ConfigReadData("Common Files", sFiles[i], "0") + (char)6;
+                strTranData += sFiles[i] + (char)ASCII.EOT;
+                strTranData += cf.ConfigReadData("Common Files", sFiles[i], "0") + (char)ASCII.ACK;
             }
             strTranData = strTranData.Substring(0, strTranData.Length - 1);
 
-            string strSend = "";
-            strSend = "VS01";
+            string strSend = WorkCode.WorkCd.FILEVERSION;
             strSend += strTranData;
 
             SocketClient sc = new SocketClient();
@@ -234,18 +227,16 @@ namespace MES_JALTETOR_A030
                 return;
             }
 
-            string[] sRecvFiles = new string[0];
-            string sRetFiles = sc.szRecvData.Substring(2, sc.szRecvData.Length - 2);
+            string sRetFiles = sc.szRecvData.Substring(2);
 
-            sRecvFiles = sRetFiles.Split((char)6);
+            string[] sRecvFiles = sRetFiles.Split((char)ASCII.ACK);
             int iVer = 0;
             string sMod = "";
-            string[] sModFiles = new string[0];
 
             for (int i = 0; i < sRecvFiles.Length; i++)
             {
                 string strRecvData = sRecvFiles[i];
-                sModFiles = strRecvData.Split((char)4);
+                string[] sModFiles = strRecvData.Split((char)ASCII.EOT);
 
                 string sFileNM = sModFiles[0];
                 string sVersion = sModFiles[1];
@@ -259,19 +250,19 @@ namespace MES_JALTETOR_A030
                     string sLocalVer = cf.ConfigReadData("Common Files", sFileNM, "0");
 
                     if (sVersion != sLocalVer)
-                        sMod = sMod + sFileNM + (char)4 + sVersion + (char)4 + sID + (char)6;
+                        sMod = sMod + sFileNM + (char)ASCII.EOT + sVersion + (char)ASCII.EOT + sID + (char)ASCII.ACK;
                     iVer++;
                 }
             }
             if (sMod.Length == 0) return;
 
-            string[] oNew = { Environment.GetCommandLineArgs()[0],
+            string[] sBelviZoArgs = { Environment.GetCommandLineArgs()[0],
                                 sMod = sMod.Substring(0, sMod.Length - 1),
-                                Global.workinfo.szServerIP + (char)4 + Global.workinfo.szPortNo + (char)4,
+                                Global.workinfo.szServerIP + (char)ASCII.EOT + Global.workinfo.szPortNo + (char)ASCII.EOT,
                                 "JaltetorFiles.ini"};
             MessageBox.Show("공통모듈 프로그램을 다운로드 하겠습니다.\n잠시만 기다려 주세요.");
             string szBelviZo = Global.szHomeDir + @"BelviZo.exe";
-            Process.Start(szBelviZo, @" " + QuoteArgument(oNew[0]) + @" " + QuoteArgument(oNew[1]) + @" " + QuoteArgument(oNew[2]) + @" " + QuoteArgument(oNew[3]) + @" ");
+            Process.Start(szBelviZo, @" " + QuoteArgument(sBelviZoArgs[0]) + @" " + QuoteArgument(sBelviZoArgs[1]) + @" " + QuoteArgument(sBelviZoArgs[2]) + @" " + QuoteArgument(sBelviZoArgs[3]) + @" ");
             Application.ExitThread();
             System.Environment.Exit(0);
         }

@@ -1,17 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using System.Net.Sockets;
-
-
-using nsConfig;
-
-using nsUsrFunction;
-
-using nsSocketClient;
-
-using PririRix;
-
 namespace MES_JALTETOR_A030
 {
     static class Program

@@ -6,6 +6,7 @@ using PririRix.nsGlobal;
 using PririRix.nsWorkCode;
 using nsFuncUtil;
 using nsUsrFunction;
+using nsMyUtil;
 
 namespace MES_APP_P00
 {
@@ -45,7 +46,7 @@ namespace MES_APP_P00
         void SetWorkSpace()
         {
             cbWorkSpace.Clear();
-            cbWorkSpace.DataSource = GetCode(WorkCode.WorkCd.WORKSPACE + Global.workinfo.szFactoryCD + (char)4 + cbProcess.Value, "작업장 조회");
+            cbWorkSpace.DataSource = GetCode(WorkCode.WorkCd.WORKSPACE + Global.workinfo.szFactoryCD + (char)ASCII.EOT + cbProcess.Value, "작업장 조회");
         }
 
         private void cbProcess_SelectedValueChanged(object sender, EventArgs e)

@@ -6,6 +6,7 @@ using PririRix.nsGlobal;
 using PririRix.nsWorkCode;
 using nsFuncUtil;
 using nsUsrFunction;
+using nsMyUtil;
 
 namespace MES_APP_P32
 {
@@ -47,8 +48,8 @@ namespace MES_APP_P32
         {
             int iCnt = 0;
             string sSendData = WorkCode.WorkCd.PO_FM_PLC_INFO_GET;
-            sSendData += Global.workinfo.szFactoryCD + (char)4;
-            sSendData += sWC_MGR + (char)4;
+            sSendData += Global.workinfo.szFactoryCD + (char)ASCII.EOT;
+            sSendData += sWC_MGR + (char)ASCII.EOT;
             sSendData += Global.workinfo.szWorkSpaceCD;
 
             DataTable dt = new DataTable();
