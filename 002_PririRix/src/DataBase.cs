@@ -245,8 +245,7 @@ namespace PririRix
                 // markers.
                 if (szParameter.Length > 0) 
                 {
-                    string[] sList;
-                    sList = szParameter.Split((char)5);
+                    string[] sList = szParameter.Split((char)5);
                     for (int i = 0; i < sList.Length; i++) 
                     {
                         OleDbParameter sParameter = new OleDbParameter();
@@ -347,8 +346,7 @@ namespace PririRix
                 sCommand.Parameters.Clear();
                 if (szParameter.Length > 0) 
                 {
-                    string[] sList;
-                    sList = szParameter.Split((char)5);
+                    string[] sList = szParameter.Split((char)5);
                     for (int i = 0; i < sList.Length; i++) 
                     {
                         OleDbParameter sParameter = new OleDbParameter();
@@ -405,7 +403,7 @@ namespace PririRix
         {
             // Stays empty when an OleDbException is caught, so the caller can tell an empty result
             // from "00OK" or "99..." results.
-            string szRetrun = "";
+            string szReturn = "";
 
             try
             {
@@ -429,7 +427,7 @@ namespace PririRix
                 String[] TempStr;
                 string szPara="";
                 string szType="";
-                int nLen=0;
+                int nOutputPos=0;
                 int nOutCount = 0;
                 String szOutPara = "";
                 bool bOutFlg=false;
@@ -440,15 +438,15 @@ namespace PririRix
                 {
                     // Type text is split on '('; "V(20)" gives type V and length "20)", and
                     // "N(10,2) OUTPUT" marks an output parameter.
-                    TempStr = ParaType[i].Split((char)40);
+                    TempStr = ParaType[i].Split('(');
                     bOutFlg = false;
                     if (TempStr.Length == 2)
                     {
                         szPara = TempStr[0];
-                        nLen = TempStr[1].ToUpper().IndexOf("OUTPUT");
+                        nOutputPos = TempStr[1].ToUpper().IndexOf("OUTPUT");
                         // Greater than zero, not >= 0, because "OUTPUT" is only ever found after a
                         // length such as "20) OUTPUT".
-                        if (nLen > 0)
+                        if (nOutputPos > 0)
                         {
                             bOutFlg=true;
                             szType = TempStr[1].Replace(")", "").ToUpper().Replace("OUTPUT", "").Trim();
@@ -461,7 +459,7 @@ namespace PririRix
                             }
                             else
                             {
-                                szOutPara = szOutPara +char.Parse("\x0008")+ Para[i];
+                                szOutPara = szOutPara + (char)8 + Para[i];
                             }
                         }
                         else
@@ -509,7 +507,7 @@ namespace PririRix
                 {
                     for (int i = 0; i < ParaOutput.Length; i++)
                     {
-                        TempStr = ParaOutputType[i].Split((char)40);
+                        TempStr = ParaOutputType[i].Split('(');
                         if (TempStr.Length == 2)
                         {
                             szPara = TempStr[0];
@@ -554,8 +552,8 @@ namespace PririRix
                         // message.
                         if (sCommand.Parameters[ParaOutput[nMsgNo]].Value.ToString().Length > 0)
                         {
-                            szRetrun = "99" + sCommand.Parameters[ParaOutput[nMsgNo]].Value.ToString();
-                            return szRetrun;
+                            szReturn = "99" + sCommand.Parameters[ParaOutput[nMsgNo]].Value.ToString();
+                            return szReturn;
                         }
                         else if(ParaOutput.Length > 1)  // OUTPUT 변수에 값이 2개 이상일때
 						{
@@ -577,11 +575,11 @@ namespace PririRix
 								dsTmp.Tables[0].Rows[0][i] = sCommand.Parameters[ParaOutput[i]].Value.ToString();
 							}
 
-							szRetrun = "00OK";
+							szReturn = "00OK";
 						}
 						else  // OUTPUT 변수에 값이 1개 일때
 						{
-							szRetrun = "00OK";
+							szReturn = "00OK";
 						}
 					}
 					else
@@ -602,11 +600,11 @@ namespace PririRix
                             {
                                 dsTmp.Tables[0].Rows[0][i] = sCommand.Parameters[ParaOutput[i]].Value.ToString();
                             }
-                            szRetrun = "00OK";
+                            szReturn = "00OK";
                         }
                         else
                         {
-                            szRetrun = "00OK";
+                            szReturn = "00OK";
                         }
                     }
                 }//end of if (szFlg == "N")
@@ -618,33 +616,33 @@ namespace PririRix
                     {
                         if (sCommand.Parameters[ParaOutput[nMsgNo]].Value.ToString().Length > 0)
                         {
-                            szRetrun = "99" + sCommand.Parameters[ParaOutput[nMsgNo]].Value.ToString();
-                            return szRetrun;
+                            szReturn = "99" + sCommand.Parameters[ParaOutput[nMsgNo]].Value.ToString();
+                            return szReturn;
                         }
                     }
 
-                    szRetrun = "00OK";
+                    szReturn = "00OK";
                 }
 
-                return szRetrun;
+                return szReturn;
             }
             catch(OleDbException e)
             {
                 ShowErrors(e, "QueryProcedure " + pSP + " " + pParaID + "," + pParaType + "," + pParaValue + "," + pParaOutputID + "," + pParaOutputType + "," + pParaOutputValue);
             }
-            return szRetrun;
+            return szReturn;
         }
 
         #region 
 
 
-        private OleDbParameter AddParameter(string pParametaName, string pType, string pLen)
+        private OleDbParameter AddParameter(string pParameterName, string pType, string pLen)
         {
             // Length text is split on a comma into precision and scale, for example "10,2" gives
             // precision 10 and scale 2.
             string[] Len=pLen.Split(',');
             OleDbParameter Parameter = new OleDbParameter();
-            Parameter.ParameterName = pParametaName;
+            Parameter.ParameterName = pParameterName;
             switch (pType.ToUpper())
             {
                 case "V":
@@ -692,7 +690,7 @@ namespace PririRix
 
         #endregion
 
-        #region shw error
+        #region 오류
         private void ShowErrors(OleDbException e)
         {
             this.ShowErrors(e, "");
@@ -730,11 +728,11 @@ namespace PririRix
 			{
 				DataSet TmpDataSet = new DataSet();
 
-				DataBase szDataBase = new DataBase(nsGlobal.Global.szDBConnectStr);
+				DataBase sDataBase = new DataBase(nsGlobal.Global.szDBConnectStr);
 				// The open result is not checked; a failed open shows up as a QueryOpen failure.
-				szDataBase.DBOpen();
+				sDataBase.DBOpen();
 
-				if (szDataBase.QueryOpen(p_SQL, ref TmpDataSet))
+				if (sDataBase.QueryOpen(p_SQL, ref TmpDataSet))
 				{
                     // Only the first table is returned, even when the SQL yields several result
                     // sets.
@@ -743,10 +741,10 @@ namespace PririRix
 				}
 				else
 				{
-					retValue = "99" + szDataBase.szErrMgs.ToString() ;
+					retValue = "99" + sDataBase.szErrMgs;
 				}
 
-				szDataBase.DBClose();
+				sDataBase.DBClose();
 			}
 			else	// DB Connection String이 없을 경우
 			{
