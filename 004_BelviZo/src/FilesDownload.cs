@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using nsSocketClient;
 using nsConfig;
 using nsMyUtil;
+using PririRix.nsWorkCode;
 
 namespace BelviZo
 {
@@ -39,13 +40,13 @@ namespace BelviZo
         public FilesDownload(string[] args)
         {
             InitializeComponent();
-            Args_ExeFile = args[DATATYPE.RUN_FILE].Split((char)nsMyUtil.ASCII.EOT);
-            Args_FileList = args[DATATYPE.FILE_LIST].Split((char)nsMyUtil.ASCII.ACK);
-            Args_Socket = args[DATATYPE.SOCKET_INFO].Split((char)nsMyUtil.ASCII.EOT);
-            string shortname = System.Reflection.Assembly.GetExecutingAssembly().GetModules()[0].FullyQualifiedName;
-            strDir_Home = shortname.Substring(0, shortname.LastIndexOf("\\") + 1);
-            strFile_Exe = shortname.Substring(shortname.LastIndexOf("\\") + 1, shortname.Length - (shortname.LastIndexOf("\\") + 1));
-            Args_Version = args[DATATYPE.VERSION].Split((char)nsMyUtil.ASCII.EOT);
+            Args_ExeFile = args[DATATYPE.RUN_FILE].Split((char)ASCII.EOT);
+            Args_FileList = args[DATATYPE.FILE_LIST].Split((char)ASCII.ACK);
+            Args_Socket = args[DATATYPE.SOCKET_INFO].Split((char)ASCII.EOT);
+            string strFullName = System.Reflection.Assembly.GetExecutingAssembly().GetModules()[0].FullyQualifiedName;
+            strDir_Home = strFullName.Substring(0, strFullName.LastIndexOf("\\") + 1);
+            strFile_Exe = strFullName.Substring(strFullName.LastIndexOf("\\") + 1, strFullName.Length - (strFullName.LastIndexOf("\\") + 1));
+            Args_Version = args[DATATYPE.VERSION].Split((char)ASCII.EOT);
             lblUpdateDate.Text = "Updated:" + Args_Socket[SOCKET_INFO.UPDT_DT];
         }
 
@@ -55,10 +56,10 @@ namespace BelviZo
             lblCurrByte.Text = (pbOne.Value + ce.CommBytes).ToString();
             pbOne.Value += ce.CommBytes;
 
-            int TotalByteSize = Int32.Parse(lblTotalByte.Text.ToString());
-            int CurrByteSize = Int32.Parse(lblCurrByte.Text.ToString());
+            int TotalByteSize = Int32.Parse(lblTotalByte.Text);
+            int CurrByteSize = Int32.Parse(lblCurrByte.Text);
 
-            int Percent = (int)((float)((float)CurrByteSize / (float)TotalByteSize) * 100);
+            int Percent = (int)((float)CurrByteSize / TotalByteSize * 100);
 
             lblPercent.Text = Percent.ToString() + "%";
             Application.DoEvents();
@@ -78,8 +79,8 @@ namespace BelviZo
             lblCurrByte.Text = "";
             lblPercent.Text = "";
 
-            string shortname = System.Reflection.Assembly.GetExecutingAssembly().GetModules()[0].FullyQualifiedName;
-            strHomeDir = shortname.Substring(0, shortname.LastIndexOf("\\") + 1);
+            string strFullName = System.Reflection.Assembly.GetExecutingAssembly().GetModules()[0].FullyQualifiedName;
+            strHomeDir = strFullName.Substring(0, strFullName.LastIndexOf("\\") + 1);
 
             tmDownload.Enabled = true;         
         }
@@ -126,11 +127,11 @@ namespace BelviZo
                 for (int j = 0; j < Args_FileList.Length; j++)
                 {
                     int currCount = j + 1;
-                    string[] info = Args_FileList[j].Split((char)nsMyUtil.ASCII.EOT);
+                    string[] info = Args_FileList[j].Split((char)ASCII.EOT);
                     lblFileName.Text = info[0];
 
                     string fileVers = info[1];
-                    string fileDate = info[2];
+                    string fileID = info[2];
 
                     lblCurrCount.Text = currCount.ToString();
                     lblVersion.Text = "Ver." + info[2];
@@ -139,7 +140,7 @@ namespace BelviZo
 
                     SocketClient sc = new SocketClient();
                     //Socket 연결
-                    if (!sc.SocketOpen(Args_Socket[(int)SOCKET_INFO.IPADDRESS], Args_Socket[(int)SOCKET_INFO.PORTNO]))
+                    if (!sc.SocketOpen(Args_Socket[SOCKET_INFO.IPADDRESS], Args_Socket[SOCKET_INFO.PORTNO]))
                     {
                         lblStatus.Text = sc.szSocketMgs;
                         ThisClose(false, lblStatus.Text);
@@ -148,8 +149,7 @@ namespace BelviZo
                     System.Threading.Thread.Sleep(200);
 
                     //파일 사이즈 
-                    string szData = "";
-                    szData += "VS04";
+                    string szData = WorkCode.WorkCd.FTPFILEDOWN;
                     szData += lblFileName.Text;
 
                     if (!sc.SocketSend((char)ASCII.STX + szData + (char)ASCII.ETX))
@@ -181,8 +181,7 @@ namespace BelviZo
                         }
                     }
 
-                    string[] recvMsg = new string[] { };
-                    recvMsg = System.Text.Encoding.Default.GetString(sc.bRecvData, 5, sc.bRecvData.Length - 5 - 1).Split((char)nsMyUtil.ASCII.EOT);
+                    string[] recvMsg = System.Text.Encoding.Default.GetString(sc.bRecvData, 5, sc.bRecvData.Length - 5 - 1).Split((char)ASCII.EOT);
 
                     int nFileSize = Convert.ToInt32(recvMsg[0]);
                     lblStatus.Text = lblFileName.Text + " [" + String.Format("{0:N0}", nFileSize / 1024) + " KB] ";
@@ -215,13 +214,13 @@ namespace BelviZo
                         ThisClose(false, lblStatus.Text);
                     }
                     util.FileWrite(lblFileName.Text, strDir_Home + "_" + lblFileName.Text, MyUtil.ConvertByte(sc.bRecvData, 7, sc.bRecvData.Length - 7 - 1));
-                    int percent = (int)((float)((float)(currCount) / (float)Args_FileList.Length) * 100);
+                    int percent = (int)((float)currCount / Args_FileList.Length * 100);
                     lblTotalPercent.Text = percent.ToString() + "%";
 
                     Application.DoEvents();
 
                     lblStatus.Text = lblFileName.Text + " 다운 완료!";
-                    VersionUpdate(strHomeDir + Args_Version[0], lblFileName.Text, fileVers, fileDate);
+                    VersionUpdate(strHomeDir + Args_Version[0], lblFileName.Text, fileVers, fileID);
 
                     pbAll.Value = currCount;
                     System.Threading.Thread.Sleep(200);
@@ -251,11 +250,11 @@ namespace BelviZo
                 for (int j = 0; j < Args_FileList.Length; j++)
                 {
                     int currCount = j + 1;
-                    string[] info = Args_FileList[j].Split((char)nsMyUtil.ASCII.EOT);
+                    string[] info = Args_FileList[j].Split((char)ASCII.EOT);
                     lblFileName.Text = info[0];
 
                     string fileVers = info[1];
-                    string fileDate = info[2];
+                    string fileID = info[2];
 
                     lblCurrCount.Text = currCount.ToString();
                     lblStatus.Text = lblFileName.Text + " 다운로드 중...";
@@ -263,7 +262,7 @@ namespace BelviZo
 
                     SocketClient sc = new SocketClient();
                     //Socket 연결
-                    if (!sc.SocketOpen(Args_Socket[(int)SOCKET_INFO.IPADDRESS], Args_Socket[(int)SOCKET_INFO.PORTNO]))
+                    if (!sc.SocketOpen(Args_Socket[SOCKET_INFO.IPADDRESS], Args_Socket[SOCKET_INFO.PORTNO]))
                     {
                         lblStatus.Text = sc.szSocketMgs;
                         ThisClose(false, lblStatus.Text);
@@ -272,8 +271,7 @@ namespace BelviZo
                     System.Threading.Thread.Sleep(200);
 
                     //파일 사이즈 
-                    string szData = "";
-                    szData += "VS03";
+                    string szData = WorkCode.WorkCd.FILEDOWN;
                     szData += lblFileName.Text;
 
                     if (!sc.SocketSend((char)ASCII.STX + szData + (char)ASCII.ETX))
@@ -302,8 +300,7 @@ namespace BelviZo
                         }
                     }
 
-                    string[] recvMsg = new string[] { };
-                    recvMsg = System.Text.Encoding.Default.GetString(sc.bRecvData, 5, sc.bRecvData.Length - 5 - 1).Split((char)nsMyUtil.ASCII.EOT);
+                    string[] recvMsg = System.Text.Encoding.Default.GetString(sc.bRecvData, 5, sc.bRecvData.Length - 5 - 1).Split((char)ASCII.EOT);
 
                     int nFileSize = Convert.ToInt32(recvMsg[0]);
                     lblStatus.Text = lblFileName.Text + " [" + String.Format("{0:N0}", nFileSize / 1024) + " KB] ";
@@ -333,13 +330,13 @@ namespace BelviZo
                         ThisClose(false, lblStatus.Text);
                     }
                     util.FileWrite(lblFileName.Text, strDir_Home + "_" + lblFileName.Text, MyUtil.ConvertByte(sc.bRecvData, 7, sc.bRecvData.Length - 7 - 1));
-                    int percent = (int)((float)((float)(currCount) / (float)Args_FileList.Length) * 100);
+                    int percent = (int)((float)currCount / Args_FileList.Length * 100);
                     lblTotalPercent.Text = percent.ToString() + "%";
 
                     Application.DoEvents();
 
                     lblStatus.Text = lblFileName.Text + " 다운 완료!";
-                    VersionUpdate(strHomeDir + Args_Version[0], lblFileName.Text, fileVers, fileDate);
+                    VersionUpdate(strHomeDir + Args_Version[0], lblFileName.Text, fileVers, fileID);
 
                     pbAll.Value = currCount;
                     System.Threading.Thread.Sleep(200);
