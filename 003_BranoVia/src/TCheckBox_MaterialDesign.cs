@@ -21,10 +21,9 @@ namespace BranoVia
             InitializeComponent();
             ShowChecked();
             tLabel1.BackColor = SystemColors.Control;
-            Padding margin = new Padding();
+            Padding margin = PanelMargin.Margin;
             // Padding is a struct, so this is a copy. The edits below take effect only once it is
             // assigned back.
-            margin = PanelMargin.Margin;
             margin.Top = 0;
             margin.Left = 0;
             margin.Right = 0;
@@ -206,8 +205,7 @@ namespace BranoVia
                 // A 2-pixel margin on the image cell lets the background of tableLayoutPanel1,
                 // which BorderColor sets, show through as a line. The label gets the matching flag
                 // so the line also runs along the caption.
-                Padding margin = new Padding();
-                margin = PanelMargin.Margin;
+                Padding margin = PanelMargin.Margin;
                 if (value == true) margin.Bottom = 2;
                 else margin.Bottom = 0;
                 PanelMargin.Margin = margin;
@@ -228,8 +226,7 @@ namespace BranoVia
             set
             {
 
-                Padding margin = new Padding();
-                margin = PanelMargin.Margin;
+                Padding margin = PanelMargin.Margin;
                 if (value == true) margin.Left = 2;
                 else margin.Left = 0;
                 PanelMargin.Margin = margin;
@@ -254,8 +251,7 @@ namespace BranoVia
             }
             set
             {
-                Padding margin = new Padding();
-                margin = PanelMargin.Margin;
+                Padding margin = PanelMargin.Margin;
                 if (value == true) margin.Right = 2;
                 else margin.Right = 0;
                 PanelMargin.Margin = margin;
@@ -275,8 +271,7 @@ namespace BranoVia
             }
             set
             {
-                Padding margin = new Padding();
-                margin = PanelMargin.Margin;
+                Padding margin = PanelMargin.Margin;
                 if (value == true) margin.Top = 2;
                 else margin.Top = 0;
                 PanelMargin.Margin = margin;

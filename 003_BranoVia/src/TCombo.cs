@@ -21,8 +21,7 @@ namespace BranoVia
             // the text box border.
             this.BackColor      = tTextBox1.BorderBackColor;
 
-            Padding _Padding    = new Padding();
-            _Padding            = tTextBox1.Margin;
+            Padding _Padding = tTextBox1.Margin;
             // A 2-pixel margin lets Panel1's background show as a border line. The right side is 0
             // so the text box meets the button directly.
             _Padding.Top        = 2;
@@ -101,7 +100,7 @@ namespace BranoVia
             {
                 newForm.SelectedIndex   = sSelectedIndex;
             }
-            else if(tTextBox1.Value.ToString() != "")
+            else if(tTextBox1.Value != "")
             {
                 newForm.FindValue       = tTextBox1.Value;
             }
@@ -225,10 +224,10 @@ namespace BranoVia
                 CreateTable(); //테이블 생성
             }
 
-            DataRow findRow = sDataTable.Rows.Add();
+            DataRow newRow = sDataTable.Rows.Add();
             int index = sDataTable.Rows.Count - 1;
-            findRow[sValueMember] = index.ToString();
-            findRow[sDisplayMember] = ValueName;
+            newRow[sValueMember] = index.ToString();
+            newRow[sDisplayMember] = ValueName;
             return index;
         }
 
@@ -249,10 +248,9 @@ namespace BranoVia
                 }
             }
 
-            DataRow findRow             = sDataTable.Rows.Add();
-            int index                   = sDataTable.Rows.Count - 1;
-            findRow[sValueMember]       = Value;
-            findRow[sDisplayMember]     = ValueName;
+            DataRow newRow              = sDataTable.Rows.Add();
+            newRow[sValueMember]        = Value;
+            newRow[sDisplayMember]      = ValueName;
             return true;
         }
 
@@ -265,8 +263,7 @@ namespace BranoVia
                 else return true;
             }
             set {
-                Padding _Padding    = new Padding();
-                _Padding            = tTextBox1.Margin;
+                Padding _Padding = tTextBox1.Margin;
                 if (value) _Padding.Bottom = 2;
                 else _Padding.Bottom = 0;
                 tTextBox1.Margin = _Padding;
@@ -279,8 +276,7 @@ namespace BranoVia
                 else return true;
             }
             set {
-                Padding _Padding    = new Padding();
-                _Padding            = tTextBox1.Margin;
+                Padding _Padding = tTextBox1.Margin;
                 if (value) _Padding.Left = 2;
                 else _Padding.Left = 0;
                 tTextBox1.Margin = _Padding;
@@ -293,8 +289,7 @@ namespace BranoVia
                 else return true;
             }
             set {
-                Padding _Padding    = new Padding();
-                _Padding            = tTextBox1.Margin;
+                Padding _Padding = tTextBox1.Margin;
                 if (value) _Padding.Right = 2;
                 else _Padding.Right = 0;
                 tTextBox1.Margin = _Padding;
@@ -307,8 +302,7 @@ namespace BranoVia
                 else return true;
             }
             set {
-                Padding _Padding    = new Padding();
-                _Padding            = tTextBox1.Margin;
+                Padding _Padding = tTextBox1.Margin;
                 if (value) _Padding.Top = 2;
                 else _Padding.Top   = 0;
                 tTextBox1.Margin    = _Padding;
@@ -376,7 +370,7 @@ namespace BranoVia
         {
             // The typed text is upper-cased here and each candidate is upper-cased below, so
             // matching ignores case. The typed text itself is left as it was.
-            string  strFind = tTextBox1.Value.ToString().ToUpper();
+            string  strFind = tTextBox1.Value.ToUpper();
             
             int nCount      = 0;
             bool bMatch     = false;
@@ -390,7 +384,7 @@ namespace BranoVia
             // hits only keep the first row found and count how many there were.
             for (int i = 0; i < sDataTable.Rows.Count; i++)
             {
-                int nRowCount       = nCount;
+                int nCountBeforeRow = nCount;
                 strTemp             = sDataTable.Rows[i][sValueMember].ToString().ToUpper();
                 if (strTemp.Length >= strFind.Length) 
                 {
@@ -422,7 +416,7 @@ namespace BranoVia
                 if (strTemp.Length >= strFind.Length)
                 {
                     // A row whose code already matched is not counted again for its name.
-                    if (strTemp.Substring(0, strFind.Length) == strFind && nCount == nRowCount)
+                    if (strTemp.Substring(0, strFind.Length) == strFind && nCount == nCountBeforeRow)
                     {
                         if (nCount == 0)
                         {

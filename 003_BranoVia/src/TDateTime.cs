@@ -111,7 +111,7 @@ namespace BranoVia
                     }
                 }
 
-                ValueReferesh();
+                ValueRefresh();
 
             }
 
@@ -142,7 +142,7 @@ namespace BranoVia
                 sValueTime_Hour = value.Hour;
                 sValueTime_Minute = value.Minute;
 
-                ValueReferesh();
+                ValueRefresh();
             }
         }
 
@@ -177,13 +177,13 @@ namespace BranoVia
 
                 // With no colon, or a colon in first place as in ":30", the input is ignored and
                 // nothing is redrawn. "9:" gives 9:00.
-                int tMaoindex = value.IndexOf(":");
+                int tColonIndex = value.IndexOf(":");
 
-                if (tMaoindex>0)
+                if (tColonIndex>0)
                 {
-                    tString_Hour = value.Substring(0, tMaoindex);
+                    tString_Hour = value.Substring(0, tColonIndex);
 
-                    tString_Minute = value.Substring(tMaoindex + 1);
+                    tString_Minute = value.Substring(tColonIndex + 1);
 
                     if (tString_Hour == "") tString_Hour = "0";
 
@@ -195,7 +195,7 @@ namespace BranoVia
 
                     sValueTime_Minute = Convert.ToInt32(tString_Minute);
 
-                    ValueReferesh();
+                    ValueRefresh();
                 }
 
             }
@@ -203,7 +203,7 @@ namespace BranoVia
 
         /// <summary>
         /// Setting this does not redraw the label. The text follows at the next call that runs
-        /// ValueReferesh.
+        /// ValueRefresh.
         /// </summary>
         public int ValueTime_Hour
         {
@@ -222,7 +222,7 @@ namespace BranoVia
         /// This is the only place that renders label1, so each change to date, time or VisibleTime
         /// ends here. Example output: "2015-10-20 09:05".
         /// </summary>
-        private void ValueReferesh()
+        private void ValueRefresh()
         {
             if(sVisibleTime)
             {
@@ -253,7 +253,7 @@ namespace BranoVia
                 if(value != sVisibleTime)
                 {
                     sVisibleTime = value;
-                    ValueReferesh();
+                    ValueRefresh();
                 }
             }
         }
@@ -275,9 +275,7 @@ namespace BranoVia
 
                 // Padding is a struct, so it is copied, changed and assigned back. Writing
                 // label1.Margin.Bottom directly does not compile.
-                Padding tMargin = new Padding();
-
-                tMargin = label1.Margin;
+                Padding tMargin = label1.Margin;
 
                 if (value) tMargin.Bottom = 2;
 
@@ -295,7 +293,7 @@ namespace BranoVia
 
             get { if (label1.Margin.Left == 0) return false; else return true; }
 
-            set { Padding tMargin = new Padding(); tMargin = label1.Margin; if (value) tMargin.Left = 2; else tMargin.Left = 0; label1.Margin = tMargin; }
+            set { Padding tMargin = label1.Margin; if (value) tMargin.Left = 2; else tMargin.Left = 0; label1.Margin = tMargin; }
 
         }
 
@@ -305,7 +303,7 @@ namespace BranoVia
 
             get { if (label1.Margin.Right == 0) return false; else return true; }
 
-            set { Padding tMargin = new Padding(); tMargin = label1.Margin; if (value) tMargin.Right = 2; else tMargin.Right = 0; label1.Margin = tMargin; }
+            set { Padding tMargin = label1.Margin; if (value) tMargin.Right = 2; else tMargin.Right = 0; label1.Margin = tMargin; }
 
         }
 
@@ -315,7 +313,7 @@ namespace BranoVia
 
             get { if (label1.Margin.Top == 0) return false; else return true; }
 
-            set { Padding tMargin = new Padding(); tMargin = label1.Margin; if (value) tMargin.Top = 2; else tMargin.Top = 0; label1.Margin = tMargin; }
+            set { Padding tMargin = label1.Margin; if (value) tMargin.Top = 2; else tMargin.Top = 0; label1.Margin = tMargin; }
 
         }
 
@@ -446,7 +444,7 @@ namespace BranoVia
 
                     sValueTime_Minute = tForm.ValueTime_Minute;
 
-                    ValueReferesh();
+                    ValueRefresh();
 
                     // EditValue is raised only from the dialog path, never by property setters or
                     // presets, and with button1's sender and args.
@@ -469,7 +467,7 @@ namespace BranoVia
                 {
                     sDateTime = tForm.Value;
 
-                    ValueReferesh();
+                    ValueRefresh();
 
                     if (editValue != null)
 
@@ -489,7 +487,7 @@ namespace BranoVia
         public void SetValue_Today()
         {
             sDateTime = DateTime.Today;
-            ValueReferesh();
+            ValueRefresh();
         }
 
         /// <summary>
@@ -501,7 +499,7 @@ namespace BranoVia
         {
             // Today 2016-01-31 with AddDay -1 gives 2016-01-30.
             sDateTime = DateTime.Today.AddDays(AddDay);
-            ValueReferesh();
+            ValueRefresh();
         }
 
         /// <summary>
@@ -517,7 +515,7 @@ namespace BranoVia
 
             sDateTime = tDateTime;
 
-            ValueReferesh();
+            ValueRefresh();
         }
 
         /// <summary>
@@ -535,7 +533,7 @@ namespace BranoVia
             // 2016-02-29.
             sDateTime = tDateTime.AddMonths(1).AddDays(-1);
 
-            ValueReferesh();
+            ValueRefresh();
         }
 
         /// <summary>
@@ -549,7 +547,7 @@ namespace BranoVia
 
             sDateTime = tDateTime;
 
-            ValueReferesh();
+            ValueRefresh();
         }
 
         /// <summary>
@@ -563,7 +561,7 @@ namespace BranoVia
 
             sDateTime = tDateTime.AddYears(1).AddDays(-1);
 
-            ValueReferesh();
+            ValueRefresh();
         }
 
         /// <summary>
@@ -582,7 +580,7 @@ namespace BranoVia
             // 2015-12-01.
             sDateTime = tDateTime.AddMonths(AddMonths);
 
-            ValueReferesh();
+            ValueRefresh();
         }
 
         /// <summary>
@@ -597,7 +595,7 @@ namespace BranoVia
 
             sDateTime = tDateTime.AddYears(AddYears);
 
-            ValueReferesh();
+            ValueRefresh();
         }
 
         /// <summary>
@@ -616,7 +614,7 @@ namespace BranoVia
 
             sDateTime = tDateTime.AddMonths(1).AddDays(-1);
 
-            ValueReferesh();
+            ValueRefresh();
         }
 
 
@@ -632,7 +630,7 @@ namespace BranoVia
 
             sDateTime = tDateTime.AddYears(1).AddDays(-1);
 
-            ValueReferesh();
+            ValueRefresh();
         }
 
 

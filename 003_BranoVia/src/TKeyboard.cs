@@ -34,7 +34,7 @@ namespace BranoVia
         /// This is the insertion point, counted in characters from the start of _Value. The edit
         /// methods expect it to be between 0 and _Value.Length.
         /// </summary>
-        private int _CursorLoction = 0;
+        private int _CursorLocation = 0;
         /// <summary>
         /// This is the number of characters after the cursor that the next insert or backspace
         /// replaces. CursorLocation plus this value must not be more than _Value.Length, or
@@ -175,7 +175,7 @@ namespace BranoVia
             {
                 // A null value throws here, before the cursor fields change.
                 this._Value = value.ToString();
-                this._CursorLoction = _Value.Length;
+                this._CursorLocation = _Value.Length;
                 this.CursorSelectionLength = 0;
             }
         }
@@ -192,8 +192,8 @@ namespace BranoVia
             // cursor at 3.
             if (_lastPoint == this.CursorLocation)
             {
-                this._Value = this._Value + _addValue.ToString();
-                this._CursorLoction = this._Value.Length;
+                this._Value = this._Value + _addValue;
+                this._CursorLocation = this._Value.Length;
                 this.CursorSelectionLength = 0;
             }
             else
@@ -201,12 +201,12 @@ namespace BranoVia
                 // Example: "ABCD" with the cursor at 1 and a selection of 2, plus "X", gives "A" +
                 // "X" + "D" = "AXD", and the cursor moves to 2. Substring throws if the cursor
                 // plus the selection goes past the end.
-                string _temp = this._Value.Substring(0, this._CursorLoction);
-                string _temp2 = this._Value.Substring(this._CursorLoction + this._CursorSelectionLength);
-                this._Value = _temp + _addValue.ToString() + _temp2;
+                string _before = this._Value.Substring(0, this._CursorLocation);
+                string _after = this._Value.Substring(this._CursorLocation + this._CursorSelectionLength);
+                this._Value = _before + _addValue + _after;
                 // The new cursor position is the kept prefix plus the inserted length, so pasting
                 // several characters puts the cursor after all of them.
-                this._CursorLoction = _temp.Length + _addValue.Length;
+                this._CursorLocation = _before.Length + _addValue.Length;
                 this.CursorSelectionLength = 0;
             }
         }
@@ -217,8 +217,8 @@ namespace BranoVia
         /// </summary>
         public int CursorLocation
         {
-            get { return this._CursorLoction; }
-            set { this._CursorLoction = value; }
+            get { return this._CursorLocation; }
+            set { this._CursorLocation = value; }
         }
 
         /// <summary>
@@ -238,7 +238,7 @@ namespace BranoVia
         private void ClearValue()
         {
             this._Value = "";
-            this._CursorLoction = 0;
+            this._CursorLocation = 0;
             this.CursorSelectionLength = 0;
         }
 
@@ -254,27 +254,27 @@ namespace BranoVia
             if (_lastPoint <= 1)
             {
                 this._Value = "";
-                this._CursorLoction = 0;
+                this._CursorLocation = 0;
             }
             else if (_lastPoint == this.CursorLocation)
             {
                 this._Value = this._Value.Substring(0, _lastPoint - 1);
-                this._CursorLoction = this._Value.Length;
+                this._CursorLocation = this._Value.Length;
                 this.CursorSelectionLength = 0;
             }
             else
             {
-                string _temp = this._Value.Substring(0, this._CursorLoction);
-                string _temp2 = this._Value.Substring(this._CursorLoction + this._CursorSelectionLength);
+                string _before = this._Value.Substring(0, this._CursorLocation);
+                string _after = this._Value.Substring(this._CursorLocation + this._CursorSelectionLength);
                 // With no selection, the character before the cursor is dropped. For example,
                 // "ABCD" with the cursor at 2 becomes "ACD" with the cursor at 1. With the cursor
                 // at 0, nothing changes.
                 if (this.CursorSelectionLength == 0)
                 {
-                    if (this._CursorLoction > 0)
+                    if (this._CursorLocation > 0)
                     {
-                        this._Value = _temp.Substring(0, this._CursorLoction - 1) + _temp2;
-                        this._CursorLoction--;
+                        this._Value = _before.Substring(0, this._CursorLocation - 1) + _after;
+                        this._CursorLocation--;
                     }
                 }
                 else
@@ -282,7 +282,7 @@ namespace BranoVia
                     // With a selection, only the selected characters are removed and the cursor
                     // stays put. For example, "ABCD" with the cursor at 1 and a selection of 2
                     // becomes "AD" with the cursor at 1.
-                    this._Value = _temp + _temp2;
+                    this._Value = _before + _after;
                 }
                 this.CursorSelectionLength = 0;
             }
@@ -561,7 +561,7 @@ namespace BranoVia
         /// </summary>
         private void KeyLeft_ButtonClick(object sender, System.EventArgs e)
         {
-            if (this._CursorLoction > 0) this._CursorLoction--;
+            if (this._CursorLocation > 0) this._CursorLocation--;
             this.CursorSelectionLength = 0;
             if (this._editValue != null) this._editValue(sender, e);
         }
@@ -571,7 +571,7 @@ namespace BranoVia
         /// </summary>
         private void KeyRight_ButtonClick(object sender, System.EventArgs e)
         {
-            if (this._CursorLoction < this._Value.Length) this._CursorLoction++;
+            if (this._CursorLocation < this._Value.Length) this._CursorLocation++;
             this.CursorSelectionLength = 0;
             if (this._editValue != null) this._editValue(sender, e);
         }

@@ -78,10 +78,9 @@ namespace BranoVia {
                 else return true;
             }
             set {
-                Padding b = new Padding();
+                Padding b = PanelMargin.Padding;
                 // Padding is a struct, so it is copied, changed and assigned back; setting
                 // PanelMargin.Padding.Bottom directly would not compile.
-                b = PanelMargin.Padding;
                 if (value == true) b.Bottom = 2;
                 else b.Bottom = 0;
 
@@ -95,8 +94,7 @@ namespace BranoVia {
                 else return true;
             }
             set {
-                Padding b = new Padding();
-                b = PanelMargin.Padding;
+                Padding b = PanelMargin.Padding;
                 if (value == true) b.Left = 2;
                 else b.Left = 0;
 
@@ -110,8 +108,7 @@ namespace BranoVia {
                 else return true;
             }
             set {
-                Padding b = new Padding();
-                b = PanelMargin.Padding;
+                Padding b = PanelMargin.Padding;
                 if (value == true) b.Right = 2;
                 else b.Right = 0;
 
@@ -125,8 +122,7 @@ namespace BranoVia {
                 else return true;
             }
             set {
-                Padding b = new Padding();
-                b = PanelMargin.Padding;
+                Padding b = PanelMargin.Padding;
                 if (value == true) b.Top = 2;
                 else b.Top = 0;
 
@@ -223,8 +219,7 @@ namespace BranoVia {
         /// e arguments are ignored, so callers pass null.
         /// </summary>
         private void TNumericUpDown_Resize(object sender, EventArgs e) {
-            int tempHeight = 0;
-            tempHeight = PanelMargin.Height - textBox1.Height;
+            int tempHeight = PanelMargin.Height - textBox1.Height;
             if (tempHeight > 0)
                 tempHeight = tempHeight / 2;
 

@@ -154,7 +154,7 @@ namespace BranoVia
         /// <summary>
         /// Compared with the DefaultPopupType constants; any other string opens no popup.
         /// </summary>
-        private string sDefaultPopup = "";
+        private string sDefaultPopup = DefaultPopupType.NONE;
         private string sCaption = "";
         #endregion
 
@@ -173,9 +173,7 @@ namespace BranoVia
             // Padding is a struct, so it is copied, edited and assigned back. A 2-pixel gap on
             // top, left and bottom shows Panel1's color as a border, and a right margin of 0 keeps
             // the text box flush against the button.
-            Padding TextMargin;
-            TextMargin = new Padding();
-            TextMargin = this.tTextBox1.Margin;
+            Padding TextMargin = this.tTextBox1.Margin;
             TextMargin.Top = 2;
             TextMargin.Left = 2;
             TextMargin.Right = 0;
@@ -335,9 +333,7 @@ namespace BranoVia
             }
             set
             {
-                Padding TextMargin;
-                TextMargin = new Padding();
-                TextMargin = this.tTextBox1.Margin;
+                Padding TextMargin = this.tTextBox1.Margin;
                 if (value == true) TextMargin.Bottom = 2;
                 else TextMargin.Bottom = 0;
                 this.tTextBox1.Margin = TextMargin;
@@ -358,9 +354,7 @@ namespace BranoVia
             }
             set
             {
-                Padding TextMargin;
-                TextMargin = new Padding();
-                TextMargin = this.tTextBox1.Margin;
+                Padding TextMargin = this.tTextBox1.Margin;
                 if (value == true) TextMargin.Left = 2;
                 else TextMargin.Left = 0;
                 this.tTextBox1.Margin = TextMargin;
@@ -381,9 +375,7 @@ namespace BranoVia
             }
             set
             {
-                Padding TextMargin;
-                TextMargin = new Padding();
-                TextMargin = this.tTextBox1.Margin;
+                Padding TextMargin = this.tTextBox1.Margin;
                 if (value == true) TextMargin.Right = 2;
                 else TextMargin.Right = 0;
                 this.tTextBox1.Margin = TextMargin;
@@ -404,9 +396,7 @@ namespace BranoVia
             }
             set
             {
-                Padding TextMargin;
-                TextMargin = new Padding();
-                TextMargin = this.tTextBox1.Margin;
+                Padding TextMargin = this.tTextBox1.Margin;
                 if (value == true) TextMargin.Top = 2;
                 else TextMargin.Top = 0;
                 this.tTextBox1.Margin = TextMargin;
@@ -565,7 +555,7 @@ namespace BranoVia
             this.SuspendLayout();
 
             // With a null type no popup opens, but layout is still suspended and resumed.
-            if ((object)this.sDefaultPopup == null) { }
+            if (this.sDefaultPopup == null) { }
             else
             {
                 switch (this.sDefaultPopup)
@@ -583,9 +573,8 @@ namespace BranoVia
                             {
                                 this.tTextBox1.Value = tfrmEditNumeric.Value;
                                 this.tTextBox1.Tag = tfrmEditNumeric.Value;
-                                EventArgs tEA = new EventArgs();
-                                if ((object)this.enterKeyDown == null) { }
-                                else this.enterKeyDown(this, tEA);
+                                if (this.enterKeyDown == null) { }
+                                else this.enterKeyDown(this, new EventArgs());
                             }
                             // A form shown with ShowDialog is not disposed when it closes, so it
                             // is released here after its Value has been read.
@@ -604,9 +593,8 @@ namespace BranoVia
                             {
                                 this.tTextBox1.Value = tfrmEditText.Value;
                                 this.tTextBox1.Tag = tfrmEditText.Value;
-                                EventArgs tEA = new EventArgs();
-                                if ((object)this.enterKeyDown == null) { }
-                                else this.enterKeyDown(this, tEA);
+                                if (this.enterKeyDown == null) { }
+                                else this.enterKeyDown(this, new EventArgs());
                             }
                             tfrmEditText.Dispose();
                             break;
@@ -622,7 +610,7 @@ namespace BranoVia
         {
             // The inner text box is passed on as sender, unlike the popup path, which passes this
             // control.
-            if ((object)this.enterKeyDown == null) { }
+            if (this.enterKeyDown == null) { }
             else
                 this.enterKeyDown(sender, e);
         }
@@ -650,7 +638,7 @@ namespace BranoVia
         {
             // Typed edits also update Tag, so Value follows the text and not only popup results.
             this.tTextBox1.Tag = this.tTextBox1.Value;
-            if ((object)this.valueChanged == null) { }
+            if (this.valueChanged == null) { }
             else this.valueChanged(sender, e);
         }
 

@@ -159,7 +159,7 @@ namespace BranoVia
 		/// <summary>
 		/// 기본팝업을 선택합니다.
 		/// </summary>
-		private string sDefaultPopup = "";
+		private string sDefaultPopup = DefaultPopupType.NONE;
 		private string sCaption = "";
 		#endregion
 
@@ -175,8 +175,7 @@ namespace BranoVia
 			this.BackColor = tTextBox1.BorderBackColor;
 			// The 2 px margins let Panel1's background, the BorderColor, show around the boxes as
 			// a border. The inner sides next to the button stay 0.
-			Padding pad = new Padding();
-			pad = tTextBox1.Margin;
+			Padding pad = tTextBox1.Margin;
 			pad.Top=2;
 			pad.Left=2;
 			pad.Right=0;
@@ -292,42 +291,38 @@ namespace BranoVia
             switch (sDefaultPopup)
             {
                 case DefaultPopupType.NUMERIC:
-                    System.EventArgs epe;
-                    frmEditNumeric ffn = new frmEditNumeric();
-                    ffn.Caption = this.sCaption;
-                    ffn.Value = this.tTextBox1.Value;
-                    DialogResult kn = ffn.ShowDialog();
-                    if (kn == DialogResult.OK)
+                    frmEditNumeric tfrmEditNumeric = new frmEditNumeric();
+                    tfrmEditNumeric.Caption = this.sCaption;
+                    tfrmEditNumeric.Value = this.tTextBox1.Value;
+                    DialogResult tNumericResult = tfrmEditNumeric.ShowDialog();
+                    if (tNumericResult == DialogResult.OK)
                     {
-                        tTextBox1.Value = ffn.Value;
+                        tTextBox1.Value = tfrmEditNumeric.Value;
                         // Tag keeps a copy of the last value accepted from the dialog. Typing
                         // straight into the box does not update it.
-                        tTextBox1.Tag = ffn.Value;
-                        epe = new EventArgs();
+                        tTextBox1.Tag = tfrmEditNumeric.Value;
                         // Here the sender is this control. Enter pressed inside the value box
                         // forwards the inner text box as sender instead.
                         if (this.enterKeyDown != null)
-                            this.enterKeyDown(this, epe);
+                            this.enterKeyDown(this, new EventArgs());
                     }
                     // A form shown with ShowDialog is not disposed on close, so it is disposed
                     // here once its Value has been read.
-                    ffn.Dispose();
+                    tfrmEditNumeric.Dispose();
                     break;
                 case DefaultPopupType.TEXT:
-					System.EventArgs ep;
-					frmEditText ff = new frmEditText();
-					ff.Caption = this.sCaption;
-					ff.Value = this.tTextBox1.Value;
-					DialogResult k = ff.ShowDialog();
-					if(k == DialogResult.OK)
+					frmEditText tfrmEditText = new frmEditText();
+					tfrmEditText.Caption = this.sCaption;
+					tfrmEditText.Value = this.tTextBox1.Value;
+					DialogResult tTextResult = tfrmEditText.ShowDialog();
+					if(tTextResult == DialogResult.OK)
 					{
-						tTextBox1.Value = ff.Value;
-						tTextBox1.Tag = ff.Value;
-						ep = new EventArgs();
+						tTextBox1.Value = tfrmEditText.Value;
+						tTextBox1.Tag = tfrmEditText.Value;
 						if(this.enterKeyDown != null)
-							this.enterKeyDown(this,ep);
+							this.enterKeyDown(this, new EventArgs());
 					}
-					ff.Dispose();
+					tfrmEditText.Dispose();
 					break;
 			}
 			this.ResumeLayout(true);
@@ -481,8 +476,7 @@ namespace BranoVia
 			{
 				// A margin of 2 shows the border strip and 0 hides it. The getter treats any
 				// nonzero bottom margin as shown.
-				Padding pad=new Padding();
-				pad = tTextBox1.Margin;
+				Padding pad = tTextBox1.Margin;
 				if(value == true)
 					pad.Bottom = 2;
 				else 
@@ -512,8 +506,7 @@ namespace BranoVia
 			set
 			{
 				// Only the value box is touched, since it is always the leftmost column.
-				Padding pad = new Padding();
-				pad = tTextBox1.Margin;
+				Padding pad = tTextBox1.Margin;
 				if (value == true)
 					pad.Left = 2;
 				else
@@ -588,8 +581,7 @@ namespace BranoVia
 			}
 			set
 			{
-				Padding pad=new Padding();
-				pad = tTextBox1.Margin;
+				Padding pad = tTextBox1.Margin;
 				if(value )
 					pad.Top = 2;
 				else
@@ -617,11 +609,11 @@ namespace BranoVia
 			{
 				// The new font takes every other attribute from the value box and is given to both
 				// boxes. The name box loses any family or style of its own.
-				Font os = new Font(this.tTextBox1.Font.FontFamily, value, 
+				Font tFont = new Font(this.tTextBox1.Font.FontFamily, value, 
 					this.tTextBox1.Font.Style, this.tTextBox1.Font.Unit, 
 					this.tTextBox1.Font.GdiCharSet, this.tTextBox1.Font.GdiVerticalFont);
-				this.tTextBox1.Font = os;
-				this.tTextBox2.Font = os;
+				this.tTextBox1.Font = tFont;
+				this.tTextBox2.Font = tFont;
 			}
 		}
 		/// <summary>
@@ -635,11 +627,11 @@ namespace BranoVia
 			}
 			set
 			{
-				Font os = new Font(this.tTextBox1.Font.FontFamily, this.tTextBox1.Font.Size, 
+				Font tFont = new Font(this.tTextBox1.Font.FontFamily, this.tTextBox1.Font.Size, 
 					value, this.tTextBox1.Font.Unit, 
 					this.tTextBox1.Font.GdiCharSet, this.tTextBox1.Font.GdiVerticalFont);
-				this.tTextBox1.Font = os;
-				this.tTextBox2.Font = os;
+				this.tTextBox1.Font = tFont;
+				this.tTextBox2.Font = tFont;
 			}
 		}
 		/// <summary>

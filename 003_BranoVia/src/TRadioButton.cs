@@ -132,11 +132,9 @@ namespace BranoVia
             // This matches PanelMargin's Control back color, so the image cell and the label look
             // the same.
             tLabel1.BackColor = System.Drawing.SystemColors.Control;
-            System.Windows.Forms.Padding subMargin;
-            subMargin = new System.Windows.Forms.Padding();
+            System.Windows.Forms.Padding subMargin = this.PanelMargin.Margin;
             // All four margins start at 0, so no border shows until a Border property turns a side
             // on.
-            subMargin = this.PanelMargin.Margin;
             subMargin.Top = 0;
             subMargin.Left = 0;
             subMargin.Right = 0;
@@ -282,9 +280,7 @@ namespace BranoVia
                 // Padding is a struct, so the margin is copied, edited and assigned back; setting
                 // PanelMargin.Margin.Bottom in place would not compile. A margin of 2 exposes 2
                 // pixels of tableLayoutPanel1's BackColor, and that strip is the border line.
-                System.Windows.Forms.Padding subMargin;
-                subMargin = new System.Windows.Forms.Padding();
-                subMargin = this.PanelMargin.Margin;
+                System.Windows.Forms.Padding subMargin = this.PanelMargin.Margin;
                 if (value) subMargin.Bottom = 2;
                 else subMargin.Bottom = 0;
                 this.PanelMargin.Margin = subMargin;
@@ -303,9 +299,7 @@ namespace BranoVia
             }
             set
             {
-                System.Windows.Forms.Padding subMargin;
-                subMargin = new System.Windows.Forms.Padding();
-                subMargin = this.PanelMargin.Margin;
+                System.Windows.Forms.Padding subMargin = this.PanelMargin.Margin;
                 if (value) subMargin.Left = 2;
                 else subMargin.Left = 0;
                 this.PanelMargin.Margin = subMargin;
@@ -329,9 +323,7 @@ namespace BranoVia
             }
             set
             {
-                System.Windows.Forms.Padding subMargin;
-                subMargin = new System.Windows.Forms.Padding();
-                subMargin = this.PanelMargin.Margin;
+                System.Windows.Forms.Padding subMargin = this.PanelMargin.Margin;
                 if (value) subMargin.Right = 2;
                 else subMargin.Right = 0;
                 this.PanelMargin.Margin = subMargin;
@@ -349,9 +341,7 @@ namespace BranoVia
             }
             set
             {
-                System.Windows.Forms.Padding subMargin;
-                subMargin = new System.Windows.Forms.Padding();
-                subMargin = this.PanelMargin.Margin;
+                System.Windows.Forms.Padding subMargin = this.PanelMargin.Margin;
                 if (value) subMargin.Top = 2;
                 else subMargin.Top = 0;
                 this.PanelMargin.Margin = subMargin;
@@ -372,8 +362,8 @@ namespace BranoVia
                 // The font is rebuilt keeping family, style, unit and charset, so only the size
                 // changes. A size of zero or less makes the Font constructor throw
                 // ArgumentException.
-                System.Drawing.Font oldFontStyle = new Font(this.tLabel1.Font.FontFamily, value, this.tLabel1.Font.Style, this.tLabel1.Font.Unit, this.tLabel1.Font.GdiCharSet, this.tLabel1.Font.GdiVerticalFont);
-                this.tLabel1.Font = oldFontStyle;
+                System.Drawing.Font newFont = new Font(this.tLabel1.Font.FontFamily, value, this.tLabel1.Font.Style, this.tLabel1.Font.Unit, this.tLabel1.Font.GdiCharSet, this.tLabel1.Font.GdiVerticalFont);
+                this.tLabel1.Font = newFont;
             }
         }
 
@@ -384,8 +374,8 @@ namespace BranoVia
             {
                 // The font is rebuilt keeping family, size, unit and charset, so only the style
                 // changes.
-                System.Drawing.Font oldFontStyle = new Font(this.tLabel1.Font.FontFamily, this.tLabel1.Font.Size, value, this.tLabel1.Font.Unit, this.tLabel1.Font.GdiCharSet, this.tLabel1.Font.GdiVerticalFont);
-                this.tLabel1.Font = oldFontStyle;
+                System.Drawing.Font newFont = new Font(this.tLabel1.Font.FontFamily, this.tLabel1.Font.Size, value, this.tLabel1.Font.Unit, this.tLabel1.Font.GdiCharSet, this.tLabel1.Font.GdiVerticalFont);
+                this.tLabel1.Font = newFont;
             }
         }
 

@@ -110,9 +110,7 @@ namespace BranoVia
             {
 
                 // Padding is a struct, so it is copied, changed and assigned back.
-                Padding tMargin = new Padding();
-
-                tMargin = PanelMargin.Margin;
+                Padding tMargin = PanelMargin.Margin;
 
                 if (value) tMargin.Bottom = 2;
 
@@ -134,7 +132,7 @@ namespace BranoVia
 
             get { if (PanelMargin.Margin.Left == 0) return false; else return true; }
 
-            set { Padding tMargin = new Padding(); tMargin = PanelMargin.Margin; if (value) tMargin.Left = 2; else tMargin.Left = 0; PanelMargin.Margin = tMargin; }
+            set { Padding tMargin = PanelMargin.Margin; if (value) tMargin.Left = 2; else tMargin.Left = 0; PanelMargin.Margin = tMargin; }
 
         }
 
@@ -148,7 +146,7 @@ namespace BranoVia
 
             get { if (PanelMargin.Margin.Right == 0) return false; else return true; }
 
-            set { Padding tMargin = new Padding(); tMargin = PanelMargin.Margin; if (value) tMargin.Right = 2; else tMargin.Right = 0; PanelMargin.Margin = tMargin; }
+            set { Padding tMargin = PanelMargin.Margin; if (value) tMargin.Right = 2; else tMargin.Right = 0; PanelMargin.Margin = tMargin; }
 
         }
 
@@ -162,7 +160,7 @@ namespace BranoVia
 
             get { if (PanelMargin.Margin.Top == 0) return false; else return true; }
 
-            set { Padding tMargin = new Padding(); tMargin = PanelMargin.Margin; if (value) tMargin.Top = 2; else tMargin.Top = 0; PanelMargin.Margin = tMargin; }
+            set { Padding tMargin = PanelMargin.Margin; if (value) tMargin.Top = 2; else tMargin.Top = 0; PanelMargin.Margin = tMargin; }
 
         }
 
@@ -278,11 +276,9 @@ namespace BranoVia
 
         {
 
-            int tHeight = 0;
-
             // PanelMargin height 29 and textBox1 height 26 give a top offset of 3 / 2 = 1. When
             // the text box is taller, the negative difference is used without halving.
-            tHeight = PanelMargin.Height - textBox1.Height;
+            int tHeight = PanelMargin.Height - textBox1.Height;
 
            if (tHeight> 0) tHeight /= 2;
 

@@ -74,10 +74,10 @@ namespace BranoVia
             set
             {
 
-                int z = value.IndexOf(":");
+                int colonIndex = value.IndexOf(":");
 
-                tNumericUpDown1.Value = value.Substring(0, z);
-                tNumericUpDown2.Value = value.Substring(z + 1);
+                tNumericUpDown1.Value = value.Substring(0, colonIndex);
+                tNumericUpDown2.Value = value.Substring(colonIndex + 1);
 
             }
         }
@@ -98,8 +98,7 @@ namespace BranoVia
             }
             set
             {
-                Padding Pdd = new Padding();
-                Pdd = PanelMargin.Padding;
+                Padding Pdd = PanelMargin.Padding;
                 if (value == true) Pdd.Bottom = 2;
                 else Pdd.Bottom = 0;
                 PanelMargin.Padding = Pdd;
@@ -118,8 +117,7 @@ namespace BranoVia
             set
             {
 
-                Padding Pdd = new Padding();
-                Pdd = PanelMargin.Padding;
+                Padding Pdd = PanelMargin.Padding;
                 if (value == true) Pdd.Left = 2;
                 else Pdd.Left = 0;
                 PanelMargin.Padding = Pdd;
@@ -140,8 +138,7 @@ namespace BranoVia
             }
             set
             {
-                Padding Pdd = new Padding();
-                Pdd = PanelMargin.Padding;
+                Padding Pdd = PanelMargin.Padding;
                 if (value == true) Pdd.Right = 2;
                 else Pdd.Right = 0;
                 PanelMargin.Padding = Pdd;
@@ -159,8 +156,7 @@ namespace BranoVia
             }
             set
             {
-                Padding Pdd = new Padding();
-                Pdd = PanelMargin.Padding;
+                Padding Pdd = PanelMargin.Padding;
                 if (value == true) Pdd.Top = 2;
                 else Pdd.Top = 0;
                 PanelMargin.Padding = Pdd;
@@ -260,7 +256,6 @@ namespace BranoVia
             }
             set
             {
-                this.BackColor = value;
                 this.BackColor = value;
             }
         }

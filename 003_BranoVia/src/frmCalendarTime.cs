@@ -65,10 +65,10 @@ namespace BranoVia
                 // The value must contain a colon. Without one, IndexOf gives -1 and Substring(0,
                 // -1) throws ArgumentOutOfRangeException. For example, "9:05" gives hour "9" and
                 // minute "05".
-                int Idx = value.IndexOf(":"); 
+                int colonIndex = value.IndexOf(":"); 
 
-                tNumericUpDown4.Value = value.Substring(0, Idx); 
-                tNumericUpDown5.Value = value.Substring(Idx + 1); 
+                tNumericUpDown4.Value = value.Substring(0, colonIndex); 
+                tNumericUpDown5.Value = value.Substring(colonIndex + 1); 
             }
             get
             {

@@ -59,7 +59,7 @@ namespace BranoVia
             this.tKeyboard1.BackColor = System.Drawing.Color.RoyalBlue;
             this.tKeyboard1.CursorLocation = 0;
             this.tKeyboard1.CursorSelectionLength = 0;
-            this.tKeyboard1.KeyboardType = "ABCDEFG";
+            this.tKeyboard1.KeyboardType = TKeyboard.keyboardType.ABCDEFG;
             this.tKeyboard1.Location = new System.Drawing.Point(7, 125);
             this.tKeyboard1.Name = "tKeyboard1";
             this.tKeyboard1.Size = new System.Drawing.Size(986, 409);
