@@ -1,5 +1,5 @@
 -- MES 서버 대역(stand-in for the MES server)의 시드: stubs/MesServer가 시작할 때 메모리 DB에 만듭니다.
--- 001_MESJALTETORA030/Config.ini의 [Work Info] 값과 맞춥니다 (Unit U100, Factory P100, Process 030, WorkSpace W031, Facility F0311, Operator OP01).
+-- MES_JALTETOR_A030/Config.ini의 [Work Info] 값과 맞춥니다 (Unit U100, Factory P100, Process 030, WorkSpace W031, Facility F0311, Operator OP01).
 CREATE TABLE PLANT (PLANT_CD TEXT PRIMARY KEY, PLANT_NM TEXT, UNIT_CD TEXT);
 INSERT INTO PLANT VALUES ('P100', '제1공장', 'U100');
 
